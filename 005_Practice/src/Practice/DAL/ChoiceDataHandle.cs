@@ -1,0 +1,272 @@
+using System;
+using System.Data;
+using Practice.Model;
+using Practice.IDAL;
+using OBDABEX.EnumerationType;
+
+namespace Practice.DAL
+{
+    /// <summary>
+    /// 选择题的数据存取类
+    /// </summary>
+    public class ChoiceDataHandle : DataHandle, IChoiceDataHandle
+    {
+        /// <summary>
+        /// 创建选择题
+        /// </summary>
+        /// <param name="practice">练习集</param>
+        /// <param name="choice">选择题存取对象</param>
+        public void CreateChoice(PracticeDataSet practice, ChoiceDataTable choice)
+        {
+            DataRow memberInformation = practice.PracticeData.Tables["MemberInformation"].NewRow();
+            memberInformation["MemberNumber"] = Convert.ToInt32(practice.PracticeData.Tables["PracticeInformation"].Rows[0]["PracticeCount"]);
+            memberInformation["MemberName"] = choice.ChoiceQuestion.TableName + "_" + choice.ChoiceOption.TableName;
+            memberInformation["MemberType"] = "Choice Question";
+            memberInformation["MemberDescription"] = memberInformation["MemberName"];
+            memberInformation["Creator"] = practice.PracticeData.Tables["PracticeInformation"].Rows[0]["Creator"];
+            memberInformation["CreateDate"] = DateTime.Now;
+            memberInformation["UpdateDate"] = DateTime.Now;
+            memberInformation["MemberMemo"] = "";
+            practice.PracticeData.Tables["MemberInformation"].Rows.Add(memberInformation);
+
+            DataRow question = practice.PracticeData.Tables["MemberContent"].NewRow();
+            question["MemberID"] = memberInformation["MemberID"];
+            question["MemberContentName"] = choice.ChoiceQuestion.TableName;
+            practice.PracticeData.Tables["MemberContent"].Rows.Add(question);
+
+            DataRow option = practice.PracticeData.Tables["MemberContent"].NewRow();
+            option["MemberID"] = memberInformation["MemberID"];
+            option["MemberContentName"] = choice.ChoiceOption.TableName;
+            practice.PracticeData.Tables["MemberContent"].Rows.Add(option);
+
+            practice.PracticeData.Tables.Add(choice.ChoiceQuestion);
+            practice.PracticeData.Tables.Add(choice.ChoiceOption);
+        }
+
+        /// <summary>
+        /// 添加选择题
+        /// </summary>
+        /// <param name="question">选择的题目</param>
+        /// <param name="options">选择的选项</param>
+        public void AddChoice(ChoiceDataTable choice, DataRow question, DataRow[] options)
+        {
+            choice.ChoiceQuestion.Rows.Add(question);
+            foreach (DataRow row in options)
+                choice.ChoiceOption.Rows.Add(row);
+        }
+
+        /// <summary>
+        /// 按序添加选择题
+        /// </summary>
+        /// <param name="question">选择的题目</param>
+        /// <param name="options">选择的选项</param>
+        /// <param name="index">添加位置</param>
+        public void InsertChoice(ChoiceDataTable choice, DataRow question, DataRow[] options, int index)
+        {
+            AddChoice(choice, question, options);
+            UpdateQuestionNumber(choice.ChoiceQuestion, index, choice.ChoiceQuestion.Rows.Count);
+        }
+
+        /// <summary>
+        /// 修改选择题
+        /// </summary>
+        /// <param name="question">选择的题目</param>
+        /// <param name="options">选择的选项</param>
+        public void UpdateChoice(ChoiceDataTable choice, DataRow question, DataRow[] options)
+        {
+            DataRow row = choice.ChoiceQuestion.Rows.Find(question["QuestionID"]);
+            if (row == null)
+                return;
+            row["QuestionNumber"] = question["QuestionNumber"];
+            row["QuestionContent"] = question["QuestionContent"];
+            row["OptionDisorder"] = question["OptionDisorder"];
+            row["QuestionMemo"] = question["QuestionMemo"];
+
+            int maxID = -1;
+            int tempID = -1;
+            foreach (DataRow option in options)
+            {
+                row = choice.ChoiceOption.Rows.Find(option["OptionID"]);
+                if (row == null)
+                    choice.ChoiceOption.Rows.Add(option);
+                else
+                {
+                    row["OptionNumber"] = option["OptionNumber"];
+                    row["QuestionID"] = option["QuestionID"];
+                    row["OptionContent"] = option["OptionContent"];
+                    row["QuestionAnswer"] = option["QuestionAnswer"];
+                    row["OptionMemo"] = option["OptionMemo"];
+                }
+                tempID = Convert.ToInt32(option["OptionID"]);
+                if (tempID > maxID)
+                    maxID = tempID;
+            }
+            DataRow[] resRows = choice.ChoiceOption.Select("OptionID > " + maxID.ToString());
+            foreach (DataRow delectRow in resRows)
+                delectRow.Delete();
+        }
+
+        /// <summary>
+        /// 删除选择题
+        /// </summary>
+        /// <param name="choice">选择题存取对象</param>
+        /// <param name="number">要删除的题号</param>
+        public void DeleteChoice(ChoiceDataTable choice, int number)
+        {
+            UpdateQuestionNumber(choice.ChoiceQuestion, number, choice.ChoiceQuestion.Rows.Count);
+            DataRow[] delect = choice.ChoiceQuestion.Select("QuestionNumber = " + choice.ChoiceQuestion.Rows.Count.ToString());
+            DataRow[] option = choice.ChoiceOption.Select("QuestionID = " + delect[0]["QuestionID"].ToString());
+            foreach (DataRow row in option)
+                row.Delete();
+            delect[0].Delete();
+        }
+
+        /// <summary>
+        /// 对数据的题号进行排序
+        /// </summary>
+        /// <param name="choice">选择题存取对象</param>
+        public void SortChoice(ChoiceDataTable choice, OrderDirection type)
+        {
+            for (int index = choice.ChoiceQuestion.Rows.Count - 1; index >= 1; index--)
+            {
+                int current = index;
+                for (int compare = index - 1; compare >= 0; compare--)
+                    if (type == OrderDirection.正序)
+                    {
+                        if (Convert.ToInt32(choice.ChoiceQuestion.Rows[current]["QuestionNumber"]) >
+                            Convert.ToInt32(choice.ChoiceQuestion.Rows[compare]["QuestionNumber"]))
+                            current = compare;
+                    }
+                    else
+                    {
+                        if (Convert.ToInt32(choice.ChoiceQuestion.Rows[current]["QuestionNumber"]) <
+                            Convert.ToInt32(choice.ChoiceQuestion.Rows[compare]["QuestionNumber"]))
+                            current = compare;
+                    }
+                if (current != index)
+                {
+                    object temp = choice.ChoiceQuestion.Rows[index]["QuestionNumber"];
+                    object comp = choice.ChoiceQuestion.Rows[current]["QuestionNumber"];
+                    choice.ChoiceQuestion.Rows[index]["QuestionNumber"] = 0;
+                    choice.ChoiceQuestion.Rows[current]["QuestionNumber"] = temp;
+                    choice.ChoiceQuestion.Rows[index]["QuestionNumber"] = comp;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 调整选择题顺序
+        /// </summary>
+        /// <param name="question">要调整的选择题</param>
+        /// <param name="direction">调整方向</param>
+        /// <param name="size">调整幅度</param>
+        public void ChangeChoiceOrder(ChoiceDataTable choice, DataRow question, MoveDirection direction, int size)
+        {
+            int number = Convert.ToInt32(question["QuestionNumber"]);
+            question["QuestionNumber"] = 0;
+            if (direction == MoveDirection.上移)
+            {
+                DataRow[] temp = choice.ChoiceQuestion.Select("QuestionNumber > " + number.ToString() +
+                    " and QuestionNumber <= " + (number + size).ToString());
+                for (int index = 1; index <= size; index++)
+                    foreach (DataRow row in temp)
+                        if (Convert.ToInt32(row["QuestionNumber"]) == number + index)
+                        {
+                            row["QuestionNumber"] = number + index - 1;
+                            break;
+                        }
+                question["QuestionNumber"] = number + size;
+            }
+            else if (direction == MoveDirection.下移)
+            {
+                DataRow[] temp = choice.ChoiceQuestion.Select("QuestionNumber < " + number.ToString() +
+                    " and QuestionNumber >= " + (number - size).ToString());
+                for (int index = 1; index <= size; index++)
+                    foreach (DataRow row in temp)
+                        if (Convert.ToInt32(row["QuestionNumber"]) == number - index)
+                        {
+                            row["QuestionNumber"] = number - index + 1;
+                            break;
+                        }
+                question["QuestionNumber"] = number - size;
+            }
+            return;
+        }
+
+        /// <summary>
+        /// 添加选择题
+        /// </summary>
+        /// <param name="question">选择题实体</param>
+        public void AddChoice(ChoiceDataTable choice, ChoiceQuestion question, ChoiceOption[] options)
+        {
+            DataRow newQuestion = choice.ChoiceQuestion.NewRow();
+            newQuestion["QuestionNumber"] = question.QuestionNumber;
+            newQuestion["QuestionContent"] = question.QuestionContent;
+            newQuestion["QuestionMultiple"] = question.QuestionMultiple;
+            newQuestion["OptionDisorder"] = question.OptionDisorder;
+            newQuestion["QuestionMemo"] = question.QuestionMemo;
+            choice.ChoiceQuestion.Rows.Add(newQuestion);
+
+            DataRow[] newOption = new DataRow[options.Length];
+            for (int index = 0; index < options.Length; index++)
+            {
+                newOption[index] = choice.ChoiceOption.NewRow();
+                newOption[index]["OptionNumber"] = index;
+                newOption[index]["QuestionID"] = newQuestion["QuestionID"];
+                newOption[index]["OptionContent"] = options[index].OptionContent;
+                newOption[index]["QuestionAnswer"] = options[index].QuestionAnswer;
+                newOption[index]["OptionMemo"] = options[index].OptionMemo;
+                choice.ChoiceOption.Rows.Add(newOption[index]);
+            }
+        }
+
+        /// <summary>
+        /// 按序添加选择题
+        /// </summary>
+        /// <param name="question">选择题实体</param>
+        /// <param name="index">添加位置</param>
+        public void InsertChoice(ChoiceDataTable choice, ChoiceQuestion question, ChoiceOption[] options, int index)
+        {
+            AddChoice(choice, question, options);
+            UpdateQuestionNumber(choice.ChoiceQuestion, choice.ChoiceQuestion.Rows.Count, index);
+        }
+
+        /// <summary>
+        /// 修改选择题
+        /// </summary>
+        /// <param name="question">选择题实体</param>
+        public void UpdateChoice(ChoiceDataTable choice, ChoiceQuestion question, ChoiceOption[] options)
+        {
+            DataRow[] row = choice.ChoiceQuestion.Select("QuestionNumber = " + question.QuestionNumber.ToString());
+            if (row.Length == 0)
+                return;
+            DataRow[] resRow = choice.ChoiceOption.Select("QuestionID = " + row[0]["QuestionID"].ToString(), "OptionNumber Asc");
+            if (resRow.Length == 0)
+                return;
+            row[0]["QuestionContent"] = question.QuestionContent;
+            row[0]["QuestionMultiple"] = question.QuestionMultiple;
+            row[0]["OptionDisorder"] = question.OptionDisorder;
+            row[0]["QuestionMemo"] = question.QuestionMemo;
+            int index = 0;
+            for (; index < resRow.Length && index < options.Length; index++)
+            {
+                resRow[index]["OptionContent"] = options[index].OptionContent;
+                resRow[index]["QuestionAnswer"] = options[index].QuestionAnswer;
+                resRow[index]["OptionMemo"] = options[index].OptionMemo;
+            }
+            for (; index < resRow.Length; index++)
+                resRow[index].Delete();
+            DataRow newRow;
+            for (; index < options.Length; index++)
+            {
+                newRow = choice.ChoiceOption.NewRow();
+                newRow["OptionNumber"] = index;
+                newRow["QuestionID"] = row[0]["QuestionID"];
+                newRow["OptionContent"] = options[index].OptionContent;
+                newRow["QuestionAnswer"] = options[index].QuestionAnswer;
+                newRow["OptionMemo"] = options[index].OptionMemo;
+                choice.ChoiceOption.Rows.Add(newRow);
+            }
+        }
+    }
+}

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using Practice.DAL;
 
 namespace AnswerSystem
 {
@@ -71,10 +72,18 @@ namespace AnswerSystem
 
         private void btnSaveAll_Click(object sender, EventArgs e)
         {
+            SaveText(txtDetail.Text, "错误详细信息");
+        }
+
+        /// <summary>
+        /// 把文本保存为.txt文件，文件名默认为日期加title；GeneratePracticeForm也用它保存试卷
+        /// </summary>
+        public static void SaveText(string content, string title)
+        {
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = "练习文件(*.txt)|*.txt|所有文件(*.*)|*.*";
             dialog.FilterIndex = 1;
-            dialog.FileName = DateTime.Now.ToLongDateString() + " - 错误详细信息";
+            dialog.FileName = DateTime.Now.ToLongDateString() + " - " + title;
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 string path = dialog.FileName;
@@ -84,7 +93,6 @@ namespace AnswerSystem
                 }
                 try
                 {
-                    string content = txtDetail.Text;
                     System.IO.File.WriteAllText(path, content);
                 }
                 catch

@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Configuration;
 using System.IO;
+using Practice.DAL;
 
 namespace AnswerSystem
 {
@@ -624,7 +626,7 @@ namespace AnswerSystem
             {
                 int systemNumber = Convert.ToInt32(txtGo.Text.Trim());
 
-                DataRow qr = CurrentQuestion.Rows.Find(systemNumber);
+                DataRow qr = CurrentQuestion.Rows.Cast<DataRow>().FirstOrDefault(row => Convert.ToInt32(row["QuestionNumber"]) == systemNumber);
                 if (qr == null)
                 {
                     txtGo.Text = intSystemNumber.ToString();
@@ -724,8 +726,8 @@ namespace AnswerSystem
                 string strEncrypt = File.ReadAllText(filename, Encoding.Unicode);
                 string strDecryption = "";
                 DES des = new DES();
-                des.IV = "SystemDiagnostics";
-                des.Key = "sProcess";
+                des.IV = "IV_PLACEHOLDER_17";
+                des.Key = "FILEKEY8";
                 strDecryption = des.Decrypt(strEncrypt);
                 StringReader sr = new StringReader(strDecryption);
 

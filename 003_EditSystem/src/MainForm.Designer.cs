@@ -275,7 +275,6 @@ namespace EditSystem
             this.tsmiEditFindFind,
             this.tsmiEditFindNext,
             this.tsmiEditFindReplace});
-            this.tsmiEditFind.Enabled = false;
             this.tsmiEditFind.Name = "tsmiEditFind";
             this.tsmiEditFind.Size = new System.Drawing.Size(175, 22);
             this.tsmiEditFind.Text = "Find/Replace(&F)";
@@ -309,7 +308,6 @@ namespace EditSystem
             this.tsmiView.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiViewTool,
             this.tsmiViewStatus});
-            this.tsmiView.Enabled = false;
             this.tsmiView.Name = "tsmiView";
             this.tsmiView.Size = new System.Drawing.Size(63, 21);
             this.tsmiView.Text = "View(&V)";
@@ -353,7 +351,6 @@ namespace EditSystem
             // 
             // tsmiPracticeNewBlank
             // 
-            this.tsmiPracticeNewBlank.Enabled = false;
             this.tsmiPracticeNewBlank.Name = "tsmiPracticeNewBlank";
             this.tsmiPracticeNewBlank.Size = new System.Drawing.Size(225, 22);
             this.tsmiPracticeNewBlank.Text = "New Blank(&B)";
@@ -383,7 +380,6 @@ namespace EditSystem
             this.tsmiFormat.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiFormatFont,
             this.tsmiFormatColor});
-            this.tsmiFormat.Enabled = false;
             this.tsmiFormat.Name = "tsmiFormat";
             this.tsmiFormat.Size = new System.Drawing.Size(79, 21);
             this.tsmiFormat.Text = "Format(&O)";
@@ -406,7 +402,6 @@ namespace EditSystem
             // 
             this.tsmiTool.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiToolOption});
-            this.tsmiTool.Enabled = false;
             this.tsmiTool.Name = "tsmiTool";
             this.tsmiTool.Size = new System.Drawing.Size(61, 21);
             this.tsmiTool.Text = "Tool(&T)";
@@ -429,7 +424,6 @@ namespace EditSystem
             // 
             this.tsmiHelp.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsmiHelpAbout});
-            this.tsmiHelp.Enabled = false;
             this.tsmiHelp.Name = "tsmiHelp";
             this.tsmiHelp.Size = new System.Drawing.Size(64, 21);
             this.tsmiHelp.Text = "Help(&H)";
@@ -635,7 +629,6 @@ namespace EditSystem
             this.Controls.Add(this.tsMain);
             this.Controls.Add(this.msMain);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.IsMdiContainer = true;
             this.MainMenuStrip = this.msMain;
             this.MinimumSize = new System.Drawing.Size(800, 500);
             this.Name = "MainForm";

@@ -15,6 +15,7 @@ namespace EditSystem
     {
         #region	全局变量
         ChoiceForm choiceForm;
+        BlankForm blankForm;
         /// <summary>
         /// File operations are bound to the practice title and the ".pra" extension; New, Open,
         /// Save, SaveAs and SaveCheck all go through this one instance.
@@ -38,6 +39,11 @@ namespace EditSystem
         int intCurrentMemberNumber = -1;
 
         EditType editType;
+
+        /// <summary>
+        /// The text of the last Find or Replace; Find Next searches for it again.
+        /// </summary>
+        string strFindText = "";
         #endregion
 
         #region 全局属性
@@ -123,7 +129,7 @@ namespace EditSystem
         private void GetDocumentChanged()
         {
             bool booChanged = false;
-            if (this.DocumentChanged)
+            if (this.DocumentChanged || this.Practices.PracticeData.HasChanges())
                 booChanged = true;
             else
             {
@@ -134,12 +140,14 @@ namespace EditSystem
         }
 
         /// <summary>
-        /// Clears both flags; called only after a document is loaded or saved successfully.
+        /// Clears both flags and accepts the data's changes, so that edits already committed to
+        /// the data count as unsaved; called only after a document is made, loaded or saved.
         /// </summary>
         private void SetDocumentChanged()
         {
             this.DocumentChanged = false;
             choiceForm.DocumentChanged = false;
+            this.Practices.PracticeData.AcceptChanges();
         }
         private void CreateWorkArea()
         {
@@ -149,6 +157,11 @@ namespace EditSystem
             choiceForm.TopLevel = false;
             choiceForm.Dock = DockStyle.Fill;
             this.scMain.Panel2.Controls.Add(choiceForm);
+
+            blankForm = new BlankForm();
+            blankForm.TopLevel = false;
+            blankForm.Dock = DockStyle.Fill;
+            this.scMain.Panel2.Controls.Add(blankForm);
         }
 
         /// <summary>
@@ -158,7 +171,6 @@ namespace EditSystem
         private void InitializeNewPractice()
         {
             SetDocument();
-            SetDocumentChanged();
 
             ClearPractice();
             intPracticeCount = 0;
@@ -184,7 +196,7 @@ namespace EditSystem
             newRow["UpdateUser"] = this.Practices.PracticeData.Tables["PracticeInformation"].Rows[0]["Creator"];
             newRow["UpdateDate"] = System.DateTime.Now;
             this.Practices.PracticeData.Tables["UpdateInformation"].Rows.Add(newRow);
-
+            SetDocumentChanged();
         }
 
         /// <summary>
@@ -193,8 +205,8 @@ namespace EditSystem
         /// </summary>
         private void InitializeOpenPracitce()
         {
-            SetDocumentChanged();
             SetDocument();
+            SetDocumentChanged();
 
             DataRow practiceInformation = this.Practices.PracticeData.Tables["PracticeInformation"].Rows[0];
             // Convert.ToInt16 throws OverflowException for stored values above 32767.
@@ -272,6 +284,7 @@ namespace EditSystem
                 // uses it to choose the reset state.
                 choiceForm.ChoiceCount = questions.Rows.Count;
                 choiceForm.Show();	//显示选择题编辑区
+                blankForm.Hide();
                 choiceForm.CurrentChoiceChange();
             }
         }
@@ -309,19 +322,19 @@ namespace EditSystem
         private bool CheckChange()
         {
             string state = "";
-            // Any state not listed here, such as Readed or Unexisted, returns true without asking.
+            // Any state not listed here, such as Browse or Normal, returns true without asking.
             switch (this.choiceForm.CurrentState)
             {
-                case EditState.Adding:
+                case EditState.Add:
                     state = "当前正在进行添加操作，是否确认取消编辑？";
                     break;
-                case EditState.Deleting:
+                case EditState.Delete:
                     state = "当前正在进行删除操作，是否确认取消编辑？";
                     break;
-                case EditState.Inserting:
+                case EditState.Insert:
                     state = "当前正在进行插入操作，是否确认取消编辑？";
                     break;
-                case EditState.Modifing:
+                case EditState.Alter:
                     state = "当前正在进行修改操作，是否确认取消编辑？";
                     break;
                 default:
@@ -330,16 +343,16 @@ namespace EditSystem
             // No is the default button, so pressing Enter keeps the edit in progress.
             if (MessageBox.Show(state, "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                // With zero choices, cancelling returns to Unexisted; otherwise the editor goes
-                // back to Readed.
+                // With zero choices, cancelling returns to Normal; otherwise the editor goes
+                // back to Browse.
                 if (this.choiceForm.ChoiceCount == 0)
                 {
                     //这是回复初态，按照原来状态重新解释。
-                    this.choiceForm.CurrentState = EditState.Unexisted;
+                    this.choiceForm.CurrentState = EditState.Normal;
                 }
                 else
                 {
-                    this.choiceForm.CurrentState = EditState.Readed;
+                    this.choiceForm.CurrentState = EditState.Browse;
                 }
 
                 // If the current member cannot be found, cancelling still succeeds but no
@@ -537,19 +550,76 @@ namespace EditSystem
         }
 
         private void tsmiEditFindFind_Click(object sender, EventArgs e)
-        { }
+        {
+            FindForm findForm = new FindForm(this.strFindText, false);
+            if (findForm.ShowDialog() == DialogResult.OK && findForm.FindText != "")
+            {
+                this.strFindText = findForm.FindText;
+                this.FindNext();
+            }
+        }
 
+        /// <summary>
+        /// Searches again from the caret; with nothing searched yet, it asks as Find does.
+        /// </summary>
         private void tsmiEditFindNext_Click(object sender, EventArgs e)
-        { }
+        {
+            if (this.strFindText == "")
+                this.tsmiEditFindFind_Click(sender, e);
+            else
+                this.FindNext();
+        }
 
+        /// <summary>
+        /// Replaces every match in the active text box through its selection, so the rich text
+        /// around each match keeps its format.
+        /// </summary>
         private void tsmiEditFindReplace_Click(object sender, EventArgs e)
-        { }
+        {
+            TextBoxBase tb = this.choiceForm.ActiveControl as TextBoxBase;
+            if (tb == null)
+                return;
+            FindForm findForm = new FindForm(this.strFindText, true);
+            if (findForm.ShowDialog() != DialogResult.OK || findForm.FindText == "")
+                return;
+            this.strFindText = findForm.FindText;
+            int index = tb.Text.IndexOf(this.strFindText, StringComparison.Ordinal);
+            if (index == -1)
+                MessageBox.Show("找不到“" + this.strFindText + "”。", "替换提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            while (index != -1)
+            {
+                tb.Select(index, this.strFindText.Length);
+                tb.SelectedText = findForm.ReplaceText;
+                index = tb.Text.IndexOf(this.strFindText, index + findForm.ReplaceText.Length, StringComparison.Ordinal);
+            }
+        }
+
+        /// <summary>
+        /// Selects the next match of the last searched text after the caret in the active text box.
+        /// </summary>
+        private void FindNext()
+        {
+            TextBoxBase tb = this.choiceForm.ActiveControl as TextBoxBase;
+            if (tb == null)
+                return;
+            int index = tb.Text.IndexOf(this.strFindText, tb.SelectionStart + tb.SelectionLength, StringComparison.Ordinal);
+            if (index == -1)
+                MessageBox.Show("找不到“" + this.strFindText + "”。", "查找提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else
+                tb.Select(index, this.strFindText.Length);
+        }
 
         private void tsmiViewTool_Click(object sender, EventArgs e)
-        { }
+        {
+            tsmiViewTool.Checked = !tsmiViewTool.Checked;
+            tsMain.Visible = tsmiViewTool.Checked;
+        }
 
         private void tsmiViewStatus_Click(object sender, EventArgs e)
-        { }
+        {
+            tsmiViewStatus.Checked = !tsmiViewStatus.Checked;
+            ssMain.Visible = tsmiViewStatus.Checked;
+        }
 
         private void tsmiPraticeNewChoice_Click(object sender, EventArgs e)
         {
@@ -574,6 +644,7 @@ namespace EditSystem
             {
                 editType = EditType.Choice;
                 choiceForm.Show();	//显示选择题编辑区
+                blankForm.Hide();
             }
 
             // Descending order puts the highest MemberNumber first, and that member is taken as
@@ -600,6 +671,7 @@ namespace EditSystem
 
             editType = EditType.Blank;
             choiceForm.Hide();	//隐藏选择题编辑区
+            blankForm.Show();	//显示填空题编辑区
         }
 
         private void tsmiPracticeProperties_Click(object sender, EventArgs e)
@@ -619,10 +691,24 @@ namespace EditSystem
             propertiesForm.ShowDialog();
         }
         private void tsmiFormatFont_Click(object sender, EventArgs e)
-        { }
+        {
+            RichTextBox rtf = this.choiceForm.ActiveControl as RichTextBox;
+            if (rtf == null)
+                return;
+            FontDialog fontDialog = new FontDialog();
+            if (fontDialog.ShowDialog() == DialogResult.OK)
+                rtf.SelectionFont = fontDialog.Font;
+        }
 
         private void tsmiFormatColor_Click(object sender, EventArgs e)
-        { }
+        {
+            RichTextBox rtf = this.choiceForm.ActiveControl as RichTextBox;
+            if (rtf == null)
+                return;
+            ColorDialog colorDialog = new ColorDialog();
+            if (colorDialog.ShowDialog() == DialogResult.OK)
+                rtf.SelectionColor = colorDialog.Color;
+        }
 
         private void tsmiToolOption_Click(object sender, EventArgs e)
         {
@@ -637,6 +723,8 @@ namespace EditSystem
 
         private void tsmiHelpAbout_Click(object sender, EventArgs e)
         {
+            MessageBox.Show(Properties.Resources.SoftwareName + "\r\n" + installInfo.SoftwareVersion + "\r\n" + Properties.Resources.CompanyName,
+                "关于 " + Properties.Resources.SoftwareName, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void UpdatePractice()
@@ -667,8 +755,9 @@ namespace EditSystem
         #region 树状列表双击事件
         private void tvAllPractice_DoubleClick(object sender, EventArgs e)
         {
-            // Double-clicking empty space leaves no selected node, so nothing happens.
-            if (tvAllPractice.SelectedNode == null)
+            // Double-clicking empty space leaves no selected node, and a blank node has no
+            // MemberID, so nothing happens.
+            if (tvAllPractice.SelectedNode == null || tvAllPractice.SelectedNode.Tag == null)
                 return;
 
             // Node tags hold MemberID, which is the key used by Rows.Find.

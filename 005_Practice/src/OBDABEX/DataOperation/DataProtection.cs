@@ -1,3 +1,4 @@
+using System;
 using System.Text;
 using System.IO;
 using System.Security.Cryptography;
@@ -19,16 +20,15 @@ namespace OBDABEX.DataOperation
         public static string EncryptWithDES(string text, string iv, string key)
         {
             DESCryptoServiceProvider desCsp = new DESCryptoServiceProvider();
-            UnicodeEncoding converter = new UnicodeEncoding();
             MemoryStream textStream = new MemoryStream();
-            desCsp.IV = converter.GetBytes(iv);
-            desCsp.Key = converter.GetBytes(key.Substring(0, 8));
+            desCsp.IV = Encoding.ASCII.GetBytes(iv);
+            desCsp.Key = Encoding.ASCII.GetBytes(key.Substring(0, 8));
             CryptoStream cryptoStream = new CryptoStream(textStream, desCsp.CreateEncryptor(),
                 CryptoStreamMode.Write);
             StreamWriter sWriter = new StreamWriter(cryptoStream);
             sWriter.Write(text);
-            string tryText = textStream.ToString();
             sWriter.Close();
+            string tryText = Convert.ToBase64String(textStream.ToArray());
             cryptoStream.Close();
             textStream.Close();
             desCsp.Clear();
@@ -45,11 +45,9 @@ namespace OBDABEX.DataOperation
         public static string DecryptWithDES(string text, string iv, string key)
         {
             DESCryptoServiceProvider desCsp = new DESCryptoServiceProvider();
-            UnicodeEncoding converter = new UnicodeEncoding();
-            MemoryStream textStream = new MemoryStream(converter.GetBytes(text));
-            desCsp.BlockSize = iv.Length;
-            desCsp.IV = converter.GetBytes(iv);
-            desCsp.Key = converter.GetBytes(key);
+            MemoryStream textStream = new MemoryStream(Convert.FromBase64String(text));
+            desCsp.IV = Encoding.ASCII.GetBytes(iv);
+            desCsp.Key = Encoding.ASCII.GetBytes(key);
             CryptoStream cryptoStream = new CryptoStream(textStream, desCsp.CreateDecryptor(),
                 CryptoStreamMode.Read);
             StreamReader sReader = new StreamReader(cryptoStream);

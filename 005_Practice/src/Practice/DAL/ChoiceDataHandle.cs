@@ -64,7 +64,7 @@ namespace Practice.DAL
         public void InsertChoice(ChoiceDataTable choice, DataRow question, DataRow[] options, int index)
         {
             AddChoice(choice, question, options);
-            UpdateQuestionNumber(choice.ChoiceQuestion, index, choice.ChoiceQuestion.Rows.Count);
+            UpdateQuestionNumber(choice.ChoiceQuestion, choice.ChoiceQuestion.Rows.Count, index);
         }
 
         /// <summary>
@@ -103,7 +103,8 @@ namespace Practice.DAL
             }
             DataRow[] resRows = choice.ChoiceOption.Select("OptionID > " + maxID.ToString());
             foreach (DataRow delectRow in resRows)
-                delectRow.Delete();
+                if (delectRow["QuestionID"].Equals(question["QuestionID"]))
+                    delectRow.Delete();
         }
 
         /// <summary>
@@ -131,7 +132,7 @@ namespace Practice.DAL
             {
                 int current = index;
                 for (int compare = index - 1; compare >= 0; compare--)
-                    if (type == OrderDirection.正序)
+                    if (type == OrderDirection.Desc)
                     {
                         if (Convert.ToInt32(choice.ChoiceQuestion.Rows[current]["QuestionNumber"]) >
                             Convert.ToInt32(choice.ChoiceQuestion.Rows[compare]["QuestionNumber"]))
@@ -164,7 +165,7 @@ namespace Practice.DAL
         {
             int number = Convert.ToInt32(question["QuestionNumber"]);
             question["QuestionNumber"] = 0;
-            if (direction == MoveDirection.上移)
+            if (direction == MoveDirection.Up)
             {
                 DataRow[] temp = choice.ChoiceQuestion.Select("QuestionNumber > " + number.ToString() +
                     " and QuestionNumber <= " + (number + size).ToString());
@@ -177,7 +178,7 @@ namespace Practice.DAL
                         }
                 question["QuestionNumber"] = number + size;
             }
-            else if (direction == MoveDirection.下移)
+            else if (direction == MoveDirection.Down)
             {
                 DataRow[] temp = choice.ChoiceQuestion.Select("QuestionNumber < " + number.ToString() +
                     " and QuestionNumber >= " + (number - size).ToString());

@@ -81,7 +81,7 @@ namespace Practice.DAL
             {
                 int current = index;
                 for (int compare = index - 1; compare >= 0; compare--)
-                    if (type == OrderDirection.正序)
+                    if (type == OrderDirection.Desc)
                     {
                         if (Convert.ToInt32(question.Rows[current]["QuestionNumber"]) >
                             Convert.ToInt32(question.Rows[compare]["QuestionNumber"]))

@@ -9,16 +9,16 @@ namespace OBDABEX.EnumerationType
         /// <summary>
         ///  选择题;
         /// </summary>
-        ChoiceQuestion,
+        Choice,
 
         /// <summary>
         /// 填空题;
         /// </summary>
-        FillBlankQuestion
+        Blank
     }
 
     /// <summary>
-    /// Add is 0 and Normal is 5. Any stored or compared integer values depend on this order staying
+    /// Add is 0 and Browse is 5. Any stored or compared integer values depend on this order staying
     /// fixed.
     /// </summary>
     public enum EditState
@@ -41,17 +41,17 @@ namespace OBDABEX.EnumerationType
         /// <summary>
         /// 修改;
         /// </summary>
-        Update,
+        Alter,
 
         /// <summary>
         /// 不可见;
         /// </summary>
-        Unable,
+        Normal,
 
         /// <summary>
         /// 正常状态;
         /// </summary>
-        Normal
+        Browse
     }
 
     public enum EditMode

@@ -31,6 +31,11 @@ public static class Ui
         object item = Get<object>(owner, name);
         if (item is ToolStripItem)
         {
+            // A user reaches a menu item only through enabled menus.
+            for (ToolStripItem menu = (ToolStripItem)item; menu != null; menu = menu.OwnerItem)
+            {
+                Assert.True(menu.Enabled, menu.Name + " is disabled");
+            }
             ((ToolStripItem)item).PerformClick();
         }
         else
@@ -69,6 +74,31 @@ public static class Ui
     public static Action<Form> Press(string button)
     {
         return form => Get<Button>(form, button).PerformClick();
+    }
+
+    /// <summary>
+    /// Runs after the current step, so that a dialog the action opens is answered by the next step.
+    /// </summary>
+    public static void Later(Form form, Action action)
+    {
+        form.BeginInvoke(action);
+    }
+
+    /// <summary>
+    /// Presses the button with this text, as in the common dialogs.
+    /// </summary>
+    public static Action<Form> Button(string text)
+    {
+        return form =>
+        {
+            foreach (Control control in form.Controls)
+            {
+                if (control is Button && control.Text == text)
+                {
+                    ((Button)control).PerformClick();
+                }
+            }
+        };
     }
 
     /// <summary>

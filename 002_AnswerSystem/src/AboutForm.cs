@@ -7,7 +7,7 @@ namespace AnswerSystem
         public AboutForm()
         {
             InitializeComponent();
-            lblVersion.Text = "版本：" + Application.ProductVersion;
+            lblVersion.Text = "版本：" + this.GetType().Assembly.GetName().Version.ToString();
         }
 
         private void btnOk_Click(object sender, System.EventArgs e)

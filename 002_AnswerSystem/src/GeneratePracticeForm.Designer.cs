@@ -46,6 +46,7 @@ namespace AnswerSystem
             this.txtPractice.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtPractice.Size = new System.Drawing.Size(500, 354);
             this.txtPractice.TabIndex = 0;
+            this.txtPractice.TabStop = false;
             // 
             // btnSave
             // 

@@ -714,7 +714,7 @@ namespace AnswerSystem
             this.MainMenuStrip = this.msMain;
             this.MinimumSize = new System.Drawing.Size(700, 300);
             this.Name = "MainForm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "练习答题";
             this.DragDrop += new System.Windows.Forms.DragEventHandler(this.MainForm_DragDrop);
             this.DragEnter += new System.Windows.Forms.DragEventHandler(this.MainForm_DragEnter);

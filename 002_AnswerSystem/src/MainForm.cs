@@ -157,6 +157,8 @@ namespace AnswerSystem
 
             ReadConfiguration();//读取配置信息
 
+            OpenStateChanged();
+
             OpenFile(filename);//打开文件
 
         }

@@ -733,7 +733,7 @@ namespace EditSystem
             // ChoiceForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(800, 500);
             this.Controls.Add(this.tctlChoice);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;

@@ -887,6 +887,12 @@ namespace EditSystem
 		private void cboOption_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			this.CheckUpDownOption();
+			// Mono raises this event with no selection when RemoveRow removes the selected last
+			// letter; there is then no row to focus.
+			if (this.cboOption.SelectedIndex == -1)
+			{
+				return;
+			}
 
 			RichTextBox rtf = (RichTextBox)this.tlpnlOption.GetControlFromPosition(1, this.cboOption.SelectedIndex);
 			rtf.Focus();

@@ -43,6 +43,7 @@ namespace EditSystem
             this.txtContent.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtContent.Size = new System.Drawing.Size(360, 70);
             this.txtContent.TabIndex = 1;
+            this.txtContent.TabStop = false;
             // 
             // lblMemo
             // 

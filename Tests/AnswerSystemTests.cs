@@ -16,6 +16,7 @@ public class AnswerSystemTests : IDisposable
     private readonly string folder = Path.Combine(Path.GetTempPath(), "AnswerSystemTests" + Guid.NewGuid().ToString("N"));
     private readonly string config = Application.ExecutablePath + ".config";
     private readonly string savedConfig;
+    private readonly Ui.Watchdog watchdog = new Ui.Watchdog();
     private MainForm main;
 
     public AnswerSystemTests()
@@ -30,6 +31,7 @@ public class AnswerSystemTests : IDisposable
         File.WriteAllText(this.config, this.savedConfig);
         NewRun();
         Directory.Delete(this.folder, true);
+        this.watchdog.Dispose();
     }
 
     #region 操作
@@ -411,6 +413,7 @@ public class AnswerSystemTests : IDisposable
         string statistics = null;
         string detail = null;
         string text = Path.Combine(this.folder, "detail.txt");
+        string mark = Path.Combine(this.folder, "wrong.pram");
         using (Ui.Dialogs dialogs = Ui.Answer(form =>
         {
             statistics = Ui.Get<Label>(form, "lblStatistics").Text;
@@ -419,10 +422,10 @@ public class AnswerSystemTests : IDisposable
         {
             detail = Ui.Get<TextBox>(form, "txtDetail").Text;
             Ui.Later(form, () => Ui.Click(form, "btnSaveAll"));
-        }, Ui.File(text), Ui.Press("btnClose"), Ui.Press("btnClose")))
+        }, Ui.File(text), form => Ui.Later(form, () => Ui.Click(form, "btnSaveAsMark")), Ui.File(mark), Ui.Press("btnClose"), Ui.Press("btnClose")))
         {
             Ui.Click(this.main, "tsmiPracticeFinishAnswer");
-            Assert.Equal(5, dialogs.Answered);
+            Assert.Equal(7, dialogs.Answered);
         }
 
         Assert.Equal("题数: 4\r\n\r\n已做: 3\r\n\r\n正确: 2\r\n\r\n错误: 1\r\n\r\n未做: 1\r\n\r\n标记: 1", statistics);
@@ -432,6 +435,11 @@ public class AnswerSystemTests : IDisposable
         Assert.Equal(detail, File.ReadAllText(text));
         Assert.False(this.Get<ToolStripMenuItem>("tsmiPracticeFinishAnswer").Enabled);
         Assert.True(this.Get<ToolStripMenuItem>("tsmiPracticeStartAnswer").Enabled);
+
+        DataObject data = new DataObject(DataFormats.FileDrop, new[] { mark });
+        Ui.Call(this.main, "MainForm_DragDrop", this.main, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+        Assert.Equal("题数: 1", this.Get<ToolStripStatusLabel>("tsslTotal").Text);
+        Assert.Equal("1. Q1|Q1A,Q1B,Q1C,Q1D", this.Shown);
     }
 
     [Fact]

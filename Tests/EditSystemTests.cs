@@ -11,6 +11,7 @@ using Xunit;
 public class EditSystemTests : IDisposable
 {
     private readonly string folder = Path.Combine(Path.GetTempPath(), "EditSystemTests" + Guid.NewGuid().ToString("N"));
+    private readonly Ui.Watchdog watchdog = new Ui.Watchdog();
     private MainForm main;
     private ChoiceForm choice;
 
@@ -26,6 +27,7 @@ public class EditSystemTests : IDisposable
             this.main.Dispose();
         }
         Directory.Delete(this.folder, true);
+        this.watchdog.Dispose();
     }
 
     #region 操作

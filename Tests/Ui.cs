@@ -125,6 +125,49 @@ public static class Ui
         };
     }
 
+    /// <summary>
+    /// Closes a modal dialog that no step answers, so that a test fails instead of waiting: one
+    /// still open after two ticks, three seconds apart, is cancelled and named by Dispose.
+    /// </summary>
+    public sealed class Watchdog : IDisposable
+    {
+        private readonly Timer timer = new Timer();
+        private Form seen;
+        private string closed = "";
+
+        public Watchdog()
+        {
+            this.timer.Interval = 3000;
+            this.timer.Tick += this.Tick;
+            this.timer.Start();
+        }
+
+        private void Tick(object sender, EventArgs e)
+        {
+            Form top = null;
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.Modal && form.Visible)
+                {
+                    top = form;
+                }
+            }
+            if (top != null && top == this.seen)
+            {
+                this.closed += top.Text + "|";
+                top.DialogResult = DialogResult.Cancel;
+            }
+            this.seen = top;
+        }
+
+        public void Dispose()
+        {
+            this.timer.Stop();
+            this.timer.Dispose();
+            Assert.True(this.closed == "", "dialogs left waiting: " + this.closed);
+        }
+    }
+
     public sealed class Dialogs : IDisposable
     {
         private readonly Timer timer = new Timer();

@@ -11,7 +11,7 @@ using Practice.Model;
 namespace EditSystem
 {
 	/// <summary>
-	/// The class used to create a choice form that is a child of a MDI container.
+	/// The class used to create a choice form that MainForm shows in its editing area.
 	/// </summary>
 	public partial class ChoiceForm : Form
 	{

@@ -140,8 +140,9 @@ namespace EditSystem
         }
 
         /// <summary>
-        /// Clears both flags and accepts the data's changes, so that edits already committed to
-        /// the data count as unsaved; called only after a document is made, loaded or saved.
+        /// Clears both flags and accepts the data's changes, so that from then on every edit
+        /// committed to the data shows as unsaved through HasChanges; called only after a
+        /// document is made, loaded or saved.
         /// </summary>
         private void SetDocumentChanged()
         {

@@ -126,6 +126,22 @@ public static class Ui
     }
 
     /// <summary>
+    /// The modal dialog opened last, or null.
+    /// </summary>
+    private static Form TopDialog()
+    {
+        Form top = null;
+        foreach (Form form in Application.OpenForms)
+        {
+            if (form.Modal && form.Visible)
+            {
+                top = form;
+            }
+        }
+        return top;
+    }
+
+    /// <summary>
     /// Closes a modal dialog that no step answers, so that a test fails instead of waiting: one
     /// still open after two ticks, three seconds apart, is cancelled and named by Dispose.
     /// </summary>
@@ -144,14 +160,7 @@ public static class Ui
 
         private void Tick(object sender, EventArgs e)
         {
-            Form top = null;
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form.Modal && form.Visible)
-                {
-                    top = form;
-                }
-            }
+            Form top = TopDialog();
             if (top != null && top == this.seen)
             {
                 this.closed += top.Text + "|";
@@ -186,14 +195,7 @@ public static class Ui
 
         private void Tick(object sender, EventArgs e)
         {
-            Form top = null;
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form.Modal && form.Visible)
-                {
-                    top = form;
-                }
-            }
+            Form top = TopDialog();
             if (top == null || top == this.last || this.Answered == this.steps.Length)
             {
                 return;

@@ -636,6 +636,10 @@ public class EditSystemTests : IDisposable
         Assert.Equal("hello world", box.SelectedText);
         Ui.Click(this.main, "tsmiEditCut");
         Assert.Equal("", box.Text);
+        Ui.Click(this.main, "tsmiEditUndo");
+        Assert.Equal("hello world", box.Text);
+        Ui.Click(this.main, "tsmiEditRedo");
+        Assert.Equal("", box.Text);
         Ui.Click(this.main, "tsmiEditPaste");
         Ui.Click(this.main, "tsmiEditPaste");
         Assert.Equal("hello worldhello world", box.Text.Replace("\n", ""));

@@ -459,6 +459,16 @@ public class EditSystemTests : IDisposable
         this.Start(new MainForm(this.InFolder("edited.pra")));
         Assert.Equal(new[] { "one", "two", "three" }, this.Questions());
         Assert.Equal(new[] { "one A", "one B", "one C", "one D" }, Enumerable.Range(0, 4).Select(i => this.Option(i).Text).ToArray());
+
+        Ui.Click(this.choice, "btnChoiceDelete");
+        Ui.Click(this.choice, "btnOk");
+        Ui.Click(this.choice, "btnCancel");
+        using (Ui.Dialogs dialogs = Ui.Answer(Ui.Press("btnOk")))
+        {
+            Ui.Click(this.main, "tsmiPracticeProperties");
+        }
+        Assert.Equal(new[] { "two", "three" }, this.Questions());
+        Assert.Equal("2", this.Get<Label>("lblChoiceTotalNumber").Text);
     }
 
     [Fact]

@@ -281,9 +281,10 @@ namespace EditSystem
                 DataTable options = Practices.PracticeData.Tables[strOName];
                 CurrentChoice = new ChoiceDataTable(questions, options);
                 choiceForm.CurrentChoice = CurrentChoice;
-                // ChoiceCount is taken from the question table's row count, and CheckChange later
-                // uses it to choose the reset state.
-                choiceForm.ChoiceCount = questions.Rows.Count;
+                // ChoiceCount is taken from the question table's current rows (a deleted row stays
+                // in Rows until the changes are accepted), and CheckChange later uses it to
+                // choose the reset state.
+                choiceForm.ChoiceCount = questions.Select().Length;
                 choiceForm.Show();	//显示选择题编辑区
                 blankForm.Hide();
                 choiceForm.CurrentChoiceChange();

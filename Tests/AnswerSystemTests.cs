@@ -294,6 +294,13 @@ public class AnswerSystemTests : IDisposable
         Assert.Equal(0.6, this.main.Opacity, 2);
         Assert.Equal(60, this.Get<int>("intCurrentOpacity"));
         Assert.True(this.main.TopMost);
+
+        using (Ui.Dialogs dialogs = Ui.Answer(Ui.Press("btnCancel")))
+        {
+            Ui.Click(this.main, "tsmiViewTransparency");
+            Assert.Equal(1, dialogs.Answered);
+        }
+        Assert.True(this.main.TopMost);
     }
 
     [Fact]

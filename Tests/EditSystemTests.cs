@@ -170,6 +170,15 @@ public class EditSystemTests : IDisposable
         Assert.Equal(new[] { "one", "two" }, this.Questions());
         Assert.Equal("1:one", this.Current);
         Assert.Equal(EditState.Browse, this.choice.CurrentState);
+
+        using (Ui.Dialogs dialogs = Ui.Answer(Ui.Result(DialogResult.OK)))
+        {
+            this.Start(new MainForm(this.InFolder("missing.pra")));
+            Assert.Equal("打开提示|", dialogs.Texts);
+        }
+        Assert.StartsWith("练习1 - ", this.main.Text);
+        Ui.Click(this.main, "tsmiPracticeNewChoice");
+        Assert.Equal(new[] { "ChoiceQuestion1_ChoiceOption1" }, this.Tree());
     }
 
     [Fact]
@@ -469,6 +478,18 @@ public class EditSystemTests : IDisposable
         }
         Assert.Equal(new[] { "two", "three" }, this.Questions());
         Assert.Equal("2", this.Get<Label>("lblChoiceTotalNumber").Text);
+
+        Ui.Click(this.choice, "btnChoiceNext");
+        Ui.Click(this.choice, "btnChoiceDelete");
+        Ui.Click(this.choice, "btnOk");
+        Ui.Click(this.choice, "btnCancel");
+        Assert.Equal("1:two", this.Current);
+        this.Edit("btnChoiceInsert", "new", "A");
+        Ui.Click(this.choice, "btnCancel");
+        Ui.Click(this.main, "tsmiFileSave");
+        this.Start(new MainForm(this.InFolder("edited.pra")));
+        Assert.Equal(new[] { "new", "two" }, this.Questions());
+        Assert.Equal(new[] { 1, 2 }, this.choice.CurrentChoice.ChoiceQuestion.Select("", "QuestionNumber Asc").Select(row => (int)row["QuestionNumber"]).ToArray());
     }
 
     [Fact]
@@ -603,6 +624,7 @@ public class EditSystemTests : IDisposable
 
         this.Start(new MainForm(this.InFolder("memo.pra")));
         Assert.Equal("question memo", this.choice.QuestionMemo);
+        Assert.Equal("Memo...\n[info]", this.Get<Button>("btnQuestionMemo").Text);
         Assert.Equal("option memo", this.choice.OptionMemo["B"]);
         using (Ui.Dialogs dialogs = Ui.Answer(form =>
         {
@@ -630,6 +652,26 @@ public class EditSystemTests : IDisposable
         Assert.Contains("练习预览页面", all);
         Assert.True(all.IndexOf("1. one( A )") < all.IndexOf("2. two( A )"));
         Assert.Contains("D. two D", all);
+    }
+
+    [Fact]
+    public void TheGridsShowOnlyTheQuestionsAndDeletingTheLastOneLeavesAnEmptySet()
+    {
+        this.Practise("one");
+        TabControl tabs = this.Get<TabControl>("tctlChoice");
+        tabs.SelectedIndex = 1;
+        Assert.Equal(1, this.Get<DataGridView>("dgvQuestion").Rows.Count);
+        Assert.Equal(4, this.Get<DataGridView>("dgvOption").Rows.Count);
+        tabs.SelectedIndex = 0;
+
+        Ui.Click(this.choice, "btnChoiceDelete");
+        Ui.Click(this.choice, "btnOk");
+        Assert.Equal(0, this.choice.ChoiceCount);
+        Assert.Equal(EditState.Normal, this.choice.CurrentState);
+        this.Edit("btnChoiceAdd", "again", "A");
+        Ui.Click(this.choice, "btnCancel");
+        Assert.Equal(new[] { "again" }, this.Questions());
+        Assert.Equal(new[] { 2 }, this.choice.CurrentChoice.ChoiceQuestion.Select().Select(row => (int)row["QuestionID"]).ToArray());
     }
     #endregion
 

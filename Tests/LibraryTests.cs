@@ -151,11 +151,13 @@ public class LibraryTests : IDisposable
         DataRow changed = this.choice.ChoiceQuestion.NewRow();
         changed.ItemArray = two.ItemArray;
         changed["QuestionContent"] = "updated";
+        changed["QuestionMultiple"] = true;
         DataRow option = this.choice.ChoiceOption.NewRow();
         option.ItemArray = this.choice.ChoiceOption.Select("QuestionID = " + two["QuestionID"], "OptionNumber")[0].ItemArray;
         option["OptionContent"] = "kept";
         PracticeHandle.UpdateChoice(this.choice, changed, new[] { option });
         Assert.Equal(new[] { "one", "inserted", "updated", "three" }, Order(this.choice.ChoiceQuestion));
+        Assert.True((bool)this.choice.ChoiceQuestion.Select("QuestionContent = 'updated'")[0]["QuestionMultiple"]);
         Assert.Equal(new[] { "kept" }, this.OptionsOf("updated"));
         Assert.Equal(new[] { "threeA", "threeB" }, this.OptionsOf("three"));
 
@@ -178,7 +180,9 @@ public class LibraryTests : IDisposable
     [Fact]
     public void SortsNumberTheRowsAscendingOrDescending()
     {
-        this.Add("one", "two", "three");
+        this.Add("gone", "one", "two", "three");
+        this.practice.PracticeData.AcceptChanges();
+        PracticeHandle.DeleteChoice(this.choice, 1);
         PracticeHandle.UpdateQuestionNumber(this.choice.ChoiceQuestion, 3, 1);
 
         PracticeHandle.SortChoice(this.choice, OrderDirection.Asc);
@@ -238,10 +242,10 @@ public class LibraryTests : IDisposable
     [Fact]
     public void DataProtectionDesRoundTrips()
     {
-        string cryptograph = DataProtection.EncryptWithDES("练习 text", "VECTOR08", "SECRET08");
+        string cryptograph = DataProtection.EncryptWithDES("练习 text", "VECTOR08", "SECRET08 and more");
 
         Assert.NotEqual("练习 text", cryptograph);
-        Assert.Equal("练习 text", DataProtection.DecryptWithDES(cryptograph, "VECTOR08", "SECRET08"));
+        Assert.Equal("练习 text", DataProtection.DecryptWithDES(cryptograph, "VECTOR08", "SECRET08 and more"));
     }
 
     [Fact]

@@ -231,12 +231,10 @@ namespace AnswerSystem
                 this.Opacity = intCurrentOpacity / 100.0;
                 frmInstruction.Opacity = this.Opacity;
                 frmAbout.Opacity = this.Opacity;
-
-                if (IsTopMost)
-                {
-                    this.TopMost = true;
-                }
-
+            }
+            if (IsTopMost)
+            {
+                this.TopMost = true;
             }
 
         }
@@ -254,10 +252,10 @@ namespace AnswerSystem
             {
                 CurrentPacticeID = frmPractice.MemberID.ToString();
                 ShowPracticeInformation();
-                if (isTopMost)
-                {
-                    this.TopMost = true;
-                }
+            }
+            if (isTopMost)
+            {
+                this.TopMost = true;
             }
         }
 
@@ -479,11 +477,10 @@ namespace AnswerSystem
             {
                 obdabexQuestionMode = frmOption.QuestionMode;
                 obdabexOptionMode = frmOption.OptionMode;
-
-                if (IsTopMost)
-                {
-                    this.TopMost = true;
-                }
+            }
+            if (IsTopMost)
+            {
+                this.TopMost = true;
             }
 
         }
@@ -550,11 +547,10 @@ namespace AnswerSystem
                 intCurrentNumber = frmSelectQuestion.PracticeID;
                 ShowPractice();
                 UpdateStatus();
-               
-                if (isTopMost)
-                {
-                    this.TopMost = true;
-                }
+            }
+            if (isTopMost)
+            {
+                this.TopMost = true;
             }
         }
 

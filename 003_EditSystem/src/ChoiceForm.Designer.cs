@@ -675,6 +675,7 @@ namespace EditSystem
             // 
             // dgvQuestion
             // 
+            this.dgvQuestion.AllowUserToAddRows = false;
             this.dgvQuestion.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvQuestion.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQuestion.Location = new System.Drawing.Point(0, 0);
@@ -700,6 +701,7 @@ namespace EditSystem
             // 
             // dgvOption
             // 
+            this.dgvOption.AllowUserToAddRows = false;
             this.dgvOption.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvOption.Dock = System.Windows.Forms.DockStyle.Top;
             this.dgvOption.Location = new System.Drawing.Point(0, 0);

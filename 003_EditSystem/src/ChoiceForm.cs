@@ -1257,6 +1257,7 @@ namespace EditSystem
                 this.chkOptionDisorder.Checked = Convert.ToBoolean(dbrowQuestion["OptionDisorder"]);
 
                 this.QuestionMemo = dbrowQuestion["QuestionMemo"].ToString();
+                this.btnQuestionMemo.Text = this.QuestionMemo == "" ? "Memo...\n[none]" : "Memo...\n[info]";
 
                 Panel panel = null;
                 CheckBox chk = null;

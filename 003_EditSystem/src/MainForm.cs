@@ -108,6 +108,10 @@ namespace EditSystem
             {
                 InitializeOpenPracitce();
             }
+            else if (obdabexFileOperation.NewFirstFile())
+            {
+                InitializeNewPractice();
+            }
         }
 
         private void ReadInstallInfo()

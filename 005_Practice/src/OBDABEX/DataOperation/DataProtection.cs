@@ -47,7 +47,7 @@ namespace OBDABEX.DataOperation
             DESCryptoServiceProvider desCsp = new DESCryptoServiceProvider();
             MemoryStream textStream = new MemoryStream(Convert.FromBase64String(text));
             desCsp.IV = Encoding.ASCII.GetBytes(iv);
-            desCsp.Key = Encoding.ASCII.GetBytes(key);
+            desCsp.Key = Encoding.ASCII.GetBytes(key.Substring(0, 8));
             CryptoStream cryptoStream = new CryptoStream(textStream, desCsp.CreateDecryptor(),
                 CryptoStreamMode.Read);
             StreamReader sReader = new StreamReader(cryptoStream);

@@ -64,7 +64,7 @@ namespace Practice.DAL
         public void InsertChoice(ChoiceDataTable choice, DataRow question, DataRow[] options, int index)
         {
             AddChoice(choice, question, options);
-            UpdateQuestionNumber(choice.ChoiceQuestion, choice.ChoiceQuestion.Rows.Count, index);
+            UpdateQuestionNumber(choice.ChoiceQuestion, choice.ChoiceQuestion.Select().Length, index);
         }
 
         /// <summary>
@@ -79,6 +79,7 @@ namespace Practice.DAL
                 return;
             row["QuestionNumber"] = question["QuestionNumber"];
             row["QuestionContent"] = question["QuestionContent"];
+            row["QuestionMultiple"] = question["QuestionMultiple"];
             row["OptionDisorder"] = question["OptionDisorder"];
             row["QuestionMemo"] = question["QuestionMemo"];
 
@@ -114,8 +115,9 @@ namespace Practice.DAL
         /// <param name="number">要删除的题号</param>
         public void DeleteChoice(ChoiceDataTable choice, int number)
         {
-            UpdateQuestionNumber(choice.ChoiceQuestion, number, choice.ChoiceQuestion.Rows.Count);
-            DataRow[] delect = choice.ChoiceQuestion.Select("QuestionNumber = " + choice.ChoiceQuestion.Rows.Count.ToString());
+            int count = choice.ChoiceQuestion.Select().Length;
+            UpdateQuestionNumber(choice.ChoiceQuestion, number, count);
+            DataRow[] delect = choice.ChoiceQuestion.Select("QuestionNumber = " + count.ToString());
             DataRow[] option = choice.ChoiceOption.Select("QuestionID = " + delect[0]["QuestionID"].ToString());
             foreach (DataRow row in option)
                 row.Delete();
@@ -128,29 +130,30 @@ namespace Practice.DAL
         /// <param name="choice">选择题存取对象</param>
         public void SortChoice(ChoiceDataTable choice, OrderDirection type)
         {
-            for (int index = choice.ChoiceQuestion.Rows.Count - 1; index >= 1; index--)
+            DataRow[] rows = choice.ChoiceQuestion.Select();
+            for (int index = rows.Length - 1; index >= 1; index--)
             {
                 int current = index;
                 for (int compare = index - 1; compare >= 0; compare--)
                     if (type == OrderDirection.Desc)
                     {
-                        if (Convert.ToInt32(choice.ChoiceQuestion.Rows[current]["QuestionNumber"]) >
-                            Convert.ToInt32(choice.ChoiceQuestion.Rows[compare]["QuestionNumber"]))
+                        if (Convert.ToInt32(rows[current]["QuestionNumber"]) >
+                            Convert.ToInt32(rows[compare]["QuestionNumber"]))
                             current = compare;
                     }
                     else
                     {
-                        if (Convert.ToInt32(choice.ChoiceQuestion.Rows[current]["QuestionNumber"]) <
-                            Convert.ToInt32(choice.ChoiceQuestion.Rows[compare]["QuestionNumber"]))
+                        if (Convert.ToInt32(rows[current]["QuestionNumber"]) <
+                            Convert.ToInt32(rows[compare]["QuestionNumber"]))
                             current = compare;
                     }
                 if (current != index)
                 {
-                    object temp = choice.ChoiceQuestion.Rows[index]["QuestionNumber"];
-                    object comp = choice.ChoiceQuestion.Rows[current]["QuestionNumber"];
-                    choice.ChoiceQuestion.Rows[index]["QuestionNumber"] = 0;
-                    choice.ChoiceQuestion.Rows[current]["QuestionNumber"] = temp;
-                    choice.ChoiceQuestion.Rows[index]["QuestionNumber"] = comp;
+                    object temp = rows[index]["QuestionNumber"];
+                    object comp = rows[current]["QuestionNumber"];
+                    rows[index]["QuestionNumber"] = 0;
+                    rows[current]["QuestionNumber"] = temp;
+                    rows[index]["QuestionNumber"] = comp;
                 }
             }
         }
@@ -229,7 +232,7 @@ namespace Practice.DAL
         public void InsertChoice(ChoiceDataTable choice, ChoiceQuestion question, ChoiceOption[] options, int index)
         {
             AddChoice(choice, question, options);
-            UpdateQuestionNumber(choice.ChoiceQuestion, choice.ChoiceQuestion.Rows.Count, index);
+            UpdateQuestionNumber(choice.ChoiceQuestion, choice.ChoiceQuestion.Select().Length, index);
         }
 
         /// <summary>

@@ -77,29 +77,30 @@ namespace Practice.DAL
         /// <param name="question">要排序的数据</param>
         public void SortQuestion(DataTable question, OrderDirection type)
         {
-            for (int index = question.Rows.Count - 1; index >= 1; index--)
+            DataRow[] rows = question.Select();
+            for (int index = rows.Length - 1; index >= 1; index--)
             {
                 int current = index;
                 for (int compare = index - 1; compare >= 0; compare--)
                     if (type == OrderDirection.Desc)
                     {
-                        if (Convert.ToInt32(question.Rows[current]["QuestionNumber"]) >
-                            Convert.ToInt32(question.Rows[compare]["QuestionNumber"]))
+                        if (Convert.ToInt32(rows[current]["QuestionNumber"]) >
+                            Convert.ToInt32(rows[compare]["QuestionNumber"]))
                             current = compare;
                     }
                     else
                     {
-                        if (Convert.ToInt32(question.Rows[current]["QuestionNumber"]) <
-                            Convert.ToInt32(question.Rows[compare]["QuestionNumber"]))
+                        if (Convert.ToInt32(rows[current]["QuestionNumber"]) <
+                            Convert.ToInt32(rows[compare]["QuestionNumber"]))
                             current = compare;
                     }
                 if (current != index)
                 {
-                    object temp = question.Rows[index]["QuestionNumber"];
-                    object comp = question.Rows[current]["QuestionNumber"];
-                    question.Rows[index]["QuestionNumber"] = 0;
-                    question.Rows[current]["QuestionNumber"] = temp;
-                    question.Rows[index]["QuestionNumber"] = comp;
+                    object temp = rows[index]["QuestionNumber"];
+                    object comp = rows[current]["QuestionNumber"];
+                    rows[index]["QuestionNumber"] = 0;
+                    rows[current]["QuestionNumber"] = temp;
+                    rows[index]["QuestionNumber"] = comp;
                 }
             }
             return;

@@ -130,32 +130,7 @@ namespace Practice.DAL
         /// <param name="choice">选择题存取对象</param>
         public void SortChoice(ChoiceDataTable choice, OrderDirection type)
         {
-            DataRow[] rows = choice.ChoiceQuestion.Select();
-            for (int index = rows.Length - 1; index >= 1; index--)
-            {
-                int current = index;
-                for (int compare = index - 1; compare >= 0; compare--)
-                    if (type == OrderDirection.Desc)
-                    {
-                        if (Convert.ToInt32(rows[current]["QuestionNumber"]) >
-                            Convert.ToInt32(rows[compare]["QuestionNumber"]))
-                            current = compare;
-                    }
-                    else
-                    {
-                        if (Convert.ToInt32(rows[current]["QuestionNumber"]) <
-                            Convert.ToInt32(rows[compare]["QuestionNumber"]))
-                            current = compare;
-                    }
-                if (current != index)
-                {
-                    object temp = rows[index]["QuestionNumber"];
-                    object comp = rows[current]["QuestionNumber"];
-                    rows[index]["QuestionNumber"] = 0;
-                    rows[current]["QuestionNumber"] = temp;
-                    rows[index]["QuestionNumber"] = comp;
-                }
-            }
+            SortQuestion(choice.ChoiceQuestion, type);
         }
 
         /// <summary>

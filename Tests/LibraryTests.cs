@@ -197,11 +197,11 @@ public class LibraryTests : IDisposable
     {
         this.Add("one", "two", "three", "four");
 
-        PracticeHandle.ChangeChoiceOrder(this.choice, this.choice.ChoiceQuestion.Select("QuestionContent = 'one'")[0], MoveDirection.Up, 2);
-        Assert.Equal(new[] { "two", "three", "one", "four" }, Order(this.choice.ChoiceQuestion));
+        PracticeHandle.ChangeChoiceOrder(this.choice, this.choice.ChoiceQuestion.Select("QuestionContent = 'three'")[0], MoveDirection.Up, 2);
+        Assert.Equal(new[] { "three", "one", "two", "four" }, Order(this.choice.ChoiceQuestion));
 
-        PracticeHandle.ChangeChoiceOrder(this.choice, this.choice.ChoiceQuestion.Select("QuestionContent = 'four'")[0], MoveDirection.Down, 3);
-        Assert.Equal(new[] { "four", "two", "three", "one" }, Order(this.choice.ChoiceQuestion));
+        PracticeHandle.ChangeChoiceOrder(this.choice, this.choice.ChoiceQuestion.Select("QuestionContent = 'three'")[0], MoveDirection.Down, 3);
+        Assert.Equal(new[] { "one", "two", "four", "three" }, Order(this.choice.ChoiceQuestion));
     }
 
     [Fact]
@@ -240,12 +240,16 @@ public class LibraryTests : IDisposable
     }
 
     [Fact]
-    public void DataProtectionDesRoundTrips()
+    public void DataProtectionDesAndRsaRoundTrip()
     {
         string cryptograph = DataProtection.EncryptWithDES("练习 text", "VECTOR08", "SECRET08 and more");
 
         Assert.NotEqual("练习 text", cryptograph);
         Assert.Equal("练习 text", DataProtection.DecryptWithDES(cryptograph, "VECTOR08", "SECRET08 and more"));
+
+        cryptograph = DataProtection.EncryptWithRSA("练习 text");
+        Assert.NotEqual("练习 text", cryptograph);
+        Assert.Equal("练习 text", DataProtection.DecryptWithRSA(cryptograph));
     }
 
     [Fact]

@@ -11,6 +11,11 @@ namespace OBDABEX.DataOperation
     public class DataProtection
     {
         /// <summary>
+        /// RSA的密匙容器，加密与解密使用同一密匙对
+        /// </summary>
+        private static readonly CspParameters rsaParameters = new CspParameters { KeyContainerName = "OBDABEX.DataProtection" };
+
+        /// <summary>
         /// 用DES算法加密字符串
         /// </summary>
         /// <param name="text">待加密的字符串</param>
@@ -69,10 +74,10 @@ namespace OBDABEX.DataOperation
             UnicodeEncoding converter = new UnicodeEncoding();
             byte[] bytes = converter.GetBytes(text);
             byte[] data = null;
-            RSACryptoServiceProvider rsaCsp = new RSACryptoServiceProvider();
+            RSACryptoServiceProvider rsaCsp = new RSACryptoServiceProvider(rsaParameters);
             data = rsaCsp.Encrypt(bytes, true);
             rsaCsp.Clear();
-            return converter.GetString(data);
+            return Convert.ToBase64String(data);
         }
 
         /// <summary>
@@ -83,9 +88,9 @@ namespace OBDABEX.DataOperation
         public static string DecryptWithRSA(string text)
         {
             UnicodeEncoding converter = new UnicodeEncoding();
-            byte[] bytes = converter.GetBytes(text);
+            byte[] bytes = Convert.FromBase64String(text);
             byte[] data = null;
-            RSACryptoServiceProvider rsaCsp = new RSACryptoServiceProvider();
+            RSACryptoServiceProvider rsaCsp = new RSACryptoServiceProvider(rsaParameters);
             data = rsaCsp.Decrypt(bytes, true);
             rsaCsp.Clear();
             return converter.GetString(data);

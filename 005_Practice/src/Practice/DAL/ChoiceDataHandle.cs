@@ -143,7 +143,7 @@ namespace Practice.DAL
         {
             int number = Convert.ToInt32(question["QuestionNumber"]);
             question["QuestionNumber"] = 0;
-            if (direction == MoveDirection.Up)
+            if (direction == MoveDirection.Down)
             {
                 DataRow[] temp = choice.ChoiceQuestion.Select("QuestionNumber > " + number.ToString() +
                     " and QuestionNumber <= " + (number + size).ToString());
@@ -156,7 +156,7 @@ namespace Practice.DAL
                         }
                 question["QuestionNumber"] = number + size;
             }
-            else if (direction == MoveDirection.Down)
+            else if (direction == MoveDirection.Up)
             {
                 DataRow[] temp = choice.ChoiceQuestion.Select("QuestionNumber < " + number.ToString() +
                     " and QuestionNumber >= " + (number - size).ToString());
@@ -220,8 +220,6 @@ namespace Practice.DAL
             if (row.Length == 0)
                 return;
             DataRow[] resRow = choice.ChoiceOption.Select("QuestionID = " + row[0]["QuestionID"].ToString(), "OptionNumber Asc");
-            if (resRow.Length == 0)
-                return;
             row[0]["QuestionContent"] = question.QuestionContent;
             row[0]["QuestionMultiple"] = question.QuestionMultiple;
             row[0]["OptionDisorder"] = question.OptionDisorder;

@@ -224,6 +224,20 @@ public class EditSystemTests : IDisposable
         }
         Assert.Equal(new[] { "one" }, this.Questions());
         Assert.Equal("first - Practice Edit System - Northwind Labs", this.main.Text);
+
+        // A file with no sets keeps nothing of the one shown before.
+        this.Start(new MainForm());
+        this.SaveAs(this.InFolder("empty.pra"));
+        using (Ui.Dialogs dialogs = Ui.Answer(Ui.File(this.InFolder("first.pra")), Ui.File(this.InFolder("empty.pra"))))
+        {
+            Ui.Click(this.main, "tsmiFileOpen");
+            Assert.Equal(new[] { "ChoiceQuestion1_ChoiceOption1" }, this.Tree());
+            Ui.Click(this.main, "tsmiFileOpen");
+            Assert.Equal(2, dialogs.Answered);
+        }
+        Assert.Empty(this.Tree());
+        Assert.Equal("", Ui.Get<TextBox>(this.main, "txtName").Text);
+        Assert.False(this.choice.Visible);
     }
 
     [Fact]
@@ -340,6 +354,16 @@ public class EditSystemTests : IDisposable
         }
         Assert.Equal(new[] { "two" }, this.Questions());
         Assert.Equal(EditState.Browse, this.choice.CurrentState);
+
+        // An opened file shows its first set, so the second is one to switch to.
+        this.SaveAs(this.InFolder("two.pra"));
+        using (Ui.Dialogs dialogs = Ui.Answer(Ui.File(this.InFolder("two.pra"))))
+        {
+            Ui.Click(this.main, "tsmiFileOpen");
+        }
+        Assert.Equal(new[] { "one" }, this.Questions());
+        this.DoubleClick(1);
+        Assert.Equal(new[] { "two" }, this.Questions());
     }
 
     [Fact]
@@ -541,6 +565,26 @@ public class EditSystemTests : IDisposable
         Assert.Equal(new[] { "one", "three", "four", "two" }, this.Questions());
         Assert.Equal("4:two", this.Current);
         Assert.False(this.Get<Button>("btnChoiceNext").Enabled);
+
+        // Move To takes a 0 after the first digit, so question 10 can be reached, and ignores a
+        // number past the last question.
+        this.Get<TextBox>("txtChoiceCurrent").Text = "1";
+        Ui.Click(this.choice, "btnChoiceGo");
+        TextBox moveTo = this.Get<TextBox>("txtChoiceMoveTo");
+        string typed = "";
+        moveTo.Text = "";
+        foreach (char key in "0100")
+        {
+            KeyPressEventArgs press = new KeyPressEventArgs(key);
+            Ui.Call(this.choice, "txtChoiceMoveTo_KeyPress", moveTo, press);
+            if (press.KeyChar != '\0')
+            {
+                moveTo.Text = typed += key;
+            }
+        }
+        Assert.Equal("100", moveTo.Text);
+        Ui.Click(this.choice, "btnChoiceMoveTo");
+        Assert.Equal("1:one", this.Current);
     }
 
     [Fact]
@@ -587,6 +631,16 @@ public class EditSystemTests : IDisposable
         Ui.Call(this.choice, "txtChoiceAnswer_Leave", answer, EventArgs.Empty);
         Assert.Equal("AD", answer.Text);
         Assert.Equal(new[] { true, false, false, true }, Enumerable.Range(0, 4).Select(i => this.Answer(i).Checked).ToArray());
+
+        // Clear Selected, pressed after a click into the question, clears the question and its
+        // memo, not the selected option.
+        this.choice.QuestionMemo = "memo";
+        this.choice.ActiveControl = this.Question;
+        this.choice.ActiveControl = this.Get<Button>("btnSelectedClear");
+        Ui.Click(this.choice, "btnSelectedClear");
+        Assert.Equal("", this.Question.Text);
+        Assert.Equal("", this.choice.QuestionMemo);
+        Assert.Equal("AD", answer.Text);
 
         Ui.Click(this.choice, "btnOptionClear");
         Assert.All(Enumerable.Range(0, 4), i => Assert.Equal("", this.Option(i).Text));

@@ -451,7 +451,8 @@ namespace EditSystem
 		}
 
 		/// <summary>
-		/// Text that does not parse is treated as 0, and anything not positive is ignored.
+		/// Text that does not parse is treated as 0, and anything not positive or past the last
+		/// question is ignored.
 		/// </summary>
 		private void btnChoiceMoveTo_Click(object sender, EventArgs e)
 		{
@@ -464,7 +465,7 @@ namespace EditSystem
 			{
 				number = 0;
 			}
-			if (number <= 0)
+			if (number <= 0 || number > this.ChoiceCount)
 			{
 				return;
 			}
@@ -496,6 +497,7 @@ namespace EditSystem
 					this.btnQuestionMemo.Text = "Memo...\n[info]";
 				}
 			}
+			mf.Dispose();
 			this.rtfQuestion.Focus();
 		}
 
@@ -532,7 +534,6 @@ namespace EditSystem
 			if (this.ctlLatelyFocus is RichTextBox)
 			{
 				this.ctlLatelyFocus.Text = "";
-                this.ctlLatelyFocus.Focus();
 				if (this.ctlLatelyFocus.Name == this.rtfQuestion.Name)
 				{
 					this.btnQuestionMemo.Text = "Memo...\n[none]";
@@ -547,6 +548,9 @@ namespace EditSystem
 					this.OptionMemo[chk.Text] = "";
 					button.Text = "Memo...\n[none]";
 				}
+				// Focus comes last: entering the text box records it again as the focused
+				// control, and the branch above must still see the one the user meant.
+				this.ctlLatelyFocus.Focus();
 			}
 		}
 
@@ -836,7 +840,8 @@ namespace EditSystem
 		}
 
 		/// <summary>
-		/// Only 1-9 and backspace are accepted, so a typed 0 is refused in any position.
+		/// Only digits and backspace are accepted, and a leading 0 is refused, as in
+		/// txtChoiceCurrent.
 		/// </summary>
 		private void txtChoiceMoveTo_KeyPress(object sender, KeyPressEventArgs e)
 		{
@@ -844,7 +849,12 @@ namespace EditSystem
 			{
 				return;
 			}
-			if (e.KeyChar < '1' || e.KeyChar > '9')
+			if (e.KeyChar < '0' || e.KeyChar > '9')
+			{
+				e.KeyChar = '\0';
+				return;
+			}
+			if (this.txtChoiceMoveTo.Text.Trim() == "" && e.KeyChar == '0')
 			{
 				e.KeyChar = '\0';
 				return;
@@ -1039,6 +1049,7 @@ namespace EditSystem
 					button.Text = "Memo...\n[info]";
 				}
 			}
+			mf.Dispose();
 			rtf.Focus();
 		}
 		#endregion	事件响应

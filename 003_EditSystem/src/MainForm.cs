@@ -180,6 +180,7 @@ namespace EditSystem
             ClearPractice();
             intPracticeCount = 0;
             intChoiceCount = 0;
+            intBlankCount = 0;
 
             //Initialize Practice information
             DataRow practiceInformation = this.Practices.PracticeData.Tables["PracticeInformation"].NewRow();
@@ -205,8 +206,8 @@ namespace EditSystem
         }
 
         /// <summary>
-        /// Counters are restored from the stored PracticeCount, and member number 1 is chosen as
-        /// the one to show.
+        /// Counters are restored from the stored PracticeCount and ChoiceCount, and member number 1
+        /// is chosen as the one to show.
         /// </summary>
         private void InitializeOpenPracitce()
         {
@@ -216,7 +217,8 @@ namespace EditSystem
             DataRow practiceInformation = this.Practices.PracticeData.Tables["PracticeInformation"].Rows[0];
             // Convert.ToInt16 throws OverflowException for stored values above 32767.
             intPracticeCount = Convert.ToInt16(practiceInformation["PracticeCount"]);
-            intChoiceCount = Convert.ToInt16(practiceInformation["PracticeCount"]);
+            intChoiceCount = Convert.ToInt16(practiceInformation["ChoiceCount"]);
+            intBlankCount = 0;
             this.intCurrentMemberNumber = 1;
             this.ShowPractice();
 
@@ -224,7 +226,7 @@ namespace EditSystem
 
         /// <summary>
         /// Sorting by MemberNumber ascending keeps the tree in numbering order. When there are no
-        /// members, the method returns before clearing, so the old tree stays.
+        /// members, the tree and details are cleared and the choice editor is hidden.
         /// </summary>
         private void ShowPractice()
         {
@@ -233,6 +235,8 @@ namespace EditSystem
             if (members.Length == 0)
             {
                 intCurrentMemberNumber = -1;//没有需要显示的列表
+                ClearPractice();
+                choiceForm.Hide();
                 return;
             }
             //显示成员信息--首先清除以前的内容
@@ -250,9 +254,9 @@ namespace EditSystem
         }
 
         /// <summary>
-        /// Fills the detail boxes from the member whose number equals intCurrentMemberNumber. If
-        /// none matches, the boxes stay blank from ClearPractice and the choice editor is not
-        /// refreshed.
+        /// Fills the detail boxes from the member whose number equals intCurrentMemberNumber, and
+        /// takes its ID as the current one. If none matches, the boxes stay blank from
+        /// ClearPractice and the choice editor is not refreshed.
         /// </summary>
         private void ShowPracticeInformation(DataRow[] members)
         {
@@ -262,6 +266,7 @@ namespace EditSystem
                 if (Convert.ToInt16(dr["MemberNumber"]) == this.intCurrentMemberNumber)
                 {
                     intID = Convert.ToInt16(dr["MemberID"]);
+                    this.intCurrentMemberID = intID;
                     txtNumber.Text = dr["MemberNumber"].ToString().Trim();
                     txtName.Text = dr["MemberName"].ToString().Trim();
                     txtType.Text = dr["MemberType"].ToString().Trim();

@@ -647,7 +647,7 @@ namespace AnswerSystem
             }
             catch
             {
-                txtGo.Text = intCurrentNumber.ToString();
+                txtGo.Text = intSystemNumber.ToString();
             }
 
         }
@@ -695,7 +695,7 @@ namespace AnswerSystem
         #region 拖放文件
         private void MainForm_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Copy;
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
         }
         private void MainForm_DragDrop(object sender, DragEventArgs e)
         {
@@ -737,6 +737,10 @@ namespace AnswerSystem
                 sr.Close();
 
                 OpenStateChanged();
+                if (!blnOpen)
+                {
+                    return;
+                }
 
                 DataRow[] dr = PracticeData.Tables["MemberInformation"].Select("", "MemberNumber Asc");
 
@@ -745,6 +749,10 @@ namespace AnswerSystem
                     tsmiPracticeStartAnswer.Enabled = false;
                     tsbStart.Enabled = false;
                     pnlInformation.Enabled = false;
+                    tsmiPracticeSelect.Enabled = false;
+                    tsmiPracticeOpenMark.Enabled = false;
+                    tsmiGeneratePractice.Enabled = false;
+                    return;
                 }
 
                 CurrentPacticeID = dr[0]["MemberID"].ToString();
@@ -754,6 +762,8 @@ namespace AnswerSystem
             }
             catch
             {
+                blnOpen = false;
+                OpenStateChanged();
                 this.Text = "练习答题";
                 MessageBox.Show("文件已损坏！请确保文件名及格式是否正确！", "打开提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -1779,6 +1789,10 @@ namespace AnswerSystem
                 InitializeTable();
 
                 InitializePracticePool(temp);
+                if (PracticePool.Rows.Count == 0)
+                {
+                    throw new Exception("标记中没有当前练习的题目");
+                }
 
                 InitializeChoiceIndex();
 

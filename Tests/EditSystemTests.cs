@@ -571,7 +571,6 @@ public class EditSystemTests : IDisposable
         this.Get<TextBox>("txtChoiceCurrent").Text = "1";
         Ui.Click(this.choice, "btnChoiceGo");
         TextBox moveTo = this.Get<TextBox>("txtChoiceMoveTo");
-        string typed = "";
         moveTo.Text = "";
         foreach (char key in "0100")
         {
@@ -579,7 +578,7 @@ public class EditSystemTests : IDisposable
             Ui.Call(this.choice, "txtChoiceMoveTo_KeyPress", moveTo, press);
             if (press.KeyChar != '\0')
             {
-                moveTo.Text = typed += key;
+                moveTo.Text += key;
             }
         }
         Assert.Equal("100", moveTo.Text);

@@ -54,11 +54,11 @@ namespace Practice.BLL
         {
             // Unlike the other methods, this one asks the factory for a new handle on each call
             // instead of using the shared dataHandle.
-            IChoiceDataHandle dbHanle = DALFactory.Create();
+            IChoiceDataHandle dbHandle = DALFactory.Create();
             // The table is built from the stem and option text first, then handed to the data
             // layer with the exam, and returned so the caller can add questions to it.
             ChoiceDataTable choice = new ChoiceDataTable(question, option);
-            dbHanle.CreateChoice(practice, choice);
+            dbHandle.CreateChoice(practice, choice);
             return choice;
         }
 

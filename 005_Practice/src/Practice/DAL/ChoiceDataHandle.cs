@@ -103,9 +103,9 @@ namespace Practice.DAL
                     maxID = tempID;
             }
             DataRow[] resRows = choice.ChoiceOption.Select("OptionID > " + maxID.ToString());
-            foreach (DataRow delectRow in resRows)
-                if (delectRow["QuestionID"].Equals(question["QuestionID"]))
-                    delectRow.Delete();
+            foreach (DataRow deleteRow in resRows)
+                if (deleteRow["QuestionID"].Equals(question["QuestionID"]))
+                    deleteRow.Delete();
         }
 
         /// <summary>
@@ -117,11 +117,11 @@ namespace Practice.DAL
         {
             int count = choice.ChoiceQuestion.Select().Length;
             UpdateQuestionNumber(choice.ChoiceQuestion, number, count);
-            DataRow[] delect = choice.ChoiceQuestion.Select("QuestionNumber = " + count.ToString());
-            DataRow[] option = choice.ChoiceOption.Select("QuestionID = " + delect[0]["QuestionID"].ToString());
+            DataRow[] deleteRows = choice.ChoiceQuestion.Select("QuestionNumber = " + count.ToString());
+            DataRow[] option = choice.ChoiceOption.Select("QuestionID = " + deleteRows[0]["QuestionID"].ToString());
             foreach (DataRow row in option)
                 row.Delete();
-            delect[0].Delete();
+            deleteRows[0].Delete();
         }
 
         /// <summary>

@@ -30,9 +30,9 @@ namespace Practice.DAL
             StringReader reader = new StringReader(plaintext);
             DataSet practice = new DataSet();
             practice.ReadXml(reader, XmlReadMode.ReadSchema);
-            PracticeDataSet field = new PracticeDataSet(practice);
+            PracticeDataSet practiceData = new PracticeDataSet(practice);
             reader.Close();
-            return field;
+            return practiceData;
         }
 
         /// <summary>
@@ -152,11 +152,11 @@ namespace Practice.DAL
         /// <param name="memo">听力材料</param>
         public void UpdatePracticeInformation(PracticeDataSet practice, int ID, string name, string description, string memo)
         {
-            DataRow temp = practice.PracticeData.Tables["MemberInformation"].Rows.Find(ID);
-            temp["MemberName"] = name;
-            temp["MemberDescription"] = description;
-            temp["MemberMemo"] = memo;
-            temp["UpdateDate"] = DateTime.Now;
+            DataRow memberInformation = practice.PracticeData.Tables["MemberInformation"].Rows.Find(ID);
+            memberInformation["MemberName"] = name;
+            memberInformation["MemberDescription"] = description;
+            memberInformation["MemberMemo"] = memo;
+            memberInformation["UpdateDate"] = DateTime.Now;
         }
     }
 }

@@ -64,17 +64,17 @@ namespace Practice.Model
             this.MemberContent = new DataTable("MemberContent");
 
             //添加征解信息数据表约束;
-            PracticeInformationColumn dataColumn = new PracticeInformationColumn();
+            PracticeInformationColumn practiceColumn = new PracticeInformationColumn();
 
-            this.PracticeInformation.Columns.Add(dataColumn.PracticeName);
-            this.PracticeInformation.Columns.Add(dataColumn.PracticeVersion);
-            this.PracticeInformation.Columns.Add(dataColumn.PracticeDescription);
-            this.PracticeInformation.Columns.Add(dataColumn.PracticeCount);
-            this.PracticeInformation.Columns.Add(dataColumn.ChoiceCount);
-            this.PracticeInformation.Columns.Add(dataColumn.Creator);
-            this.PracticeInformation.Columns.Add(dataColumn.CreateDate);
-            this.PracticeInformation.Columns.Add(dataColumn.UpdateDate);
-            this.PracticeInformation.Columns.Add(dataColumn.PracticeMemo);
+            this.PracticeInformation.Columns.Add(practiceColumn.PracticeName);
+            this.PracticeInformation.Columns.Add(practiceColumn.PracticeVersion);
+            this.PracticeInformation.Columns.Add(practiceColumn.PracticeDescription);
+            this.PracticeInformation.Columns.Add(practiceColumn.PracticeCount);
+            this.PracticeInformation.Columns.Add(practiceColumn.ChoiceCount);
+            this.PracticeInformation.Columns.Add(practiceColumn.Creator);
+            this.PracticeInformation.Columns.Add(practiceColumn.CreateDate);
+            this.PracticeInformation.Columns.Add(practiceColumn.UpdateDate);
+            this.PracticeInformation.Columns.Add(practiceColumn.PracticeMemo);
 
             // A primary key implies Unique and AllowDBNull = false, so two activities with the
             // same PracticeName cannot both be added.
@@ -95,12 +95,12 @@ namespace Practice.Model
             this.PracticeInformation.Columns["PracticeMemo"].AllowDBNull = true;
 
             //添加征解修改信息数据表约束;
-            UpdateInformationColumn dataColumu = new UpdateInformationColumn();
+            UpdateInformationColumn updateColumn = new UpdateInformationColumn();
 
-            this.UpdateInformation.Columns.Add(dataColumu.UpdateID);
-            this.UpdateInformation.Columns.Add(dataColumu.UpdateUser);
-            this.UpdateInformation.Columns.Add(dataColumu.UpdateDate);
-            this.UpdateInformation.Columns.Add(dataColumu.UpdateMemo);
+            this.UpdateInformation.Columns.Add(updateColumn.UpdateID);
+            this.UpdateInformation.Columns.Add(updateColumn.UpdateUser);
+            this.UpdateInformation.Columns.Add(updateColumn.UpdateDate);
+            this.UpdateInformation.Columns.Add(updateColumn.UpdateMemo);
 
             // UpdateID is both the primary key and auto-incremented, so a new row gets its own
             // number without the caller supplying one.
@@ -117,17 +117,17 @@ namespace Practice.Model
             this.UpdateInformation.Columns["UpdateMemo"].AllowDBNull = true;
 
             //添加被征解者信息数据表约束;
-            MemberInformationColumn dataColumw = new MemberInformationColumn();
+            MemberInformationColumn memberColumn = new MemberInformationColumn();
 
-            this.MemberInformation.Columns.Add(dataColumw.MemberID);
-            this.MemberInformation.Columns.Add(dataColumw.MemberNumber);
-            this.MemberInformation.Columns.Add(dataColumw.MemberName);
-            this.MemberInformation.Columns.Add(dataColumw.MemberType);
-            this.MemberInformation.Columns.Add(dataColumw.MemberDescription);
-            this.MemberInformation.Columns.Add(dataColumw.Creator);
-            this.MemberInformation.Columns.Add(dataColumw.CreateDate);
-            this.MemberInformation.Columns.Add(dataColumw.UpdateDate);
-            this.MemberInformation.Columns.Add(dataColumw.MemberMemo);
+            this.MemberInformation.Columns.Add(memberColumn.MemberID);
+            this.MemberInformation.Columns.Add(memberColumn.MemberNumber);
+            this.MemberInformation.Columns.Add(memberColumn.MemberName);
+            this.MemberInformation.Columns.Add(memberColumn.MemberType);
+            this.MemberInformation.Columns.Add(memberColumn.MemberDescription);
+            this.MemberInformation.Columns.Add(memberColumn.Creator);
+            this.MemberInformation.Columns.Add(memberColumn.CreateDate);
+            this.MemberInformation.Columns.Add(memberColumn.UpdateDate);
+            this.MemberInformation.Columns.Add(memberColumn.MemberMemo);
 
             // MemberID is the parent key of the foreign key on MemberContent, so it must stay the
             // primary key for content rows to resolve.
@@ -150,11 +150,11 @@ namespace Practice.Model
             this.MemberInformation.Columns["MemberMemo"].AllowDBNull = true;
 
             //添加被征解者内容信息数据表约束;
-            MemberContentColumn dataColumh = new MemberContentColumn();
+            MemberContentColumn contentColumn = new MemberContentColumn();
 
-            this.MemberContent.Columns.Add(dataColumh.MemberContentID);
-            this.MemberContent.Columns.Add(dataColumh.MemberID);
-            this.MemberContent.Columns.Add(dataColumh.MemberContentName);
+            this.MemberContent.Columns.Add(contentColumn.MemberContentID);
+            this.MemberContent.Columns.Add(contentColumn.MemberID);
+            this.MemberContent.Columns.Add(contentColumn.MemberContentName);
 
             // MemberContentID auto-increments from 1 independently of MemberID. One member may
             // therefore own many content rows.
@@ -346,14 +346,10 @@ namespace Practice.Model
         /// the foreign key parent. MemberContent.MemberID must keep the same type.
         /// </summary>
         private DataColumn _memberID = new DataColumn("MemberID", typeof(int));
-        /// <summary>
-        /// The field names differ from the property names (MemberNumber, MemberName), but the
-        /// column names are the ones tables and lookups use.
-        /// </summary>
-        private DataColumn _itemNumber = new DataColumn("MemberNumber", typeof(int));
-        private DataColumn _itemName = new DataColumn("MemberName", typeof(string));
+        private DataColumn _memberNumber = new DataColumn("MemberNumber", typeof(int));
+        private DataColumn _memberName = new DataColumn("MemberName", typeof(string));
         private DataColumn _memberType = new DataColumn("MemberType", typeof(string));
-        private DataColumn _MemberDescription = new DataColumn("MemberDescription", typeof(string));
+        private DataColumn _memberDescription = new DataColumn("MemberDescription", typeof(string));
         private DataColumn _creator = new DataColumn("Creator", typeof(string));
         private DataColumn _createDate = new DataColumn("CreateDate", typeof(DateTime));
         private DataColumn _updateDate = new DataColumn("UpdateDate", typeof(DateTime));
@@ -373,8 +369,8 @@ namespace Practice.Model
         /// </summary>
         public DataColumn MemberNumber
         {
-            get { return _itemNumber; }
-            set { _itemNumber = value; }
+            get { return _memberNumber; }
+            set { _memberNumber = value; }
         }
 
         /// <summary>
@@ -382,8 +378,8 @@ namespace Practice.Model
         /// </summary>
         public DataColumn MemberName
         {
-            get { return _itemName; }
-            set { _itemName = value; }
+            get { return _memberName; }
+            set { _memberName = value; }
         }
 
         /// <summary>
@@ -400,8 +396,8 @@ namespace Practice.Model
         /// </summary>
         public DataColumn MemberDescription
         {
-            get { return _MemberDescription; }
-            set { _MemberDescription = value; }
+            get { return _memberDescription; }
+            set { _memberDescription = value; }
         }
 
         /// <summary>

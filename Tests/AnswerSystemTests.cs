@@ -44,12 +44,12 @@ public class AnswerSystemTests : IDisposable
     private string WritePractice()
     {
         EditSystem.MainForm edit = new EditSystem.MainForm();
-        Ui.Call(edit, "tsmiPraticeNewChoice_Click", null, EventArgs.Empty);
+        Ui.Call(edit, "tsmiPracticeNewChoice_Click", null, EventArgs.Empty);
         this.Add(edit.CurrentChoice, "Q1", "A");
         this.Add(edit.CurrentChoice, "Q2", "BC");
         this.Add(edit.CurrentChoice, "Q3", "D");
         PracticeHandle.InsertChoice(edit.CurrentChoice, this.Question("Q0", "B", 4), this.Options("Q0", "B"), 1);
-        Ui.Call(edit, "tsmiPraticeNewChoice_Click", null, EventArgs.Empty);
+        Ui.Call(edit, "tsmiPracticeNewChoice_Click", null, EventArgs.Empty);
         this.Add(edit.CurrentChoice, "S1", "A");
         this.Add(edit.CurrentChoice, "S2", "A");
         string file = Path.Combine(this.folder, "practice.pra");

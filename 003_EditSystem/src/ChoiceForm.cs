@@ -32,7 +32,7 @@ namespace EditSystem
         /// <summary>
         /// The current choice of data table.
         /// </summary>
-        private Practice.Model.ChoiceDataTable _currentChoice;
+        private ChoiceDataTable _currentChoice;
         /// <summary>
         /// The current row of question.
         /// </summary>
@@ -787,15 +787,15 @@ namespace EditSystem
 			}
 
 			//ASCII 1-948-57,A-Z65-90,a-z97-122
-			if (e.KeyChar >= '1' && e.KeyChar <= '9' && e.KeyChar <= (ushort)(49 + minus))
+			if (e.KeyChar >= '1' && e.KeyChar <= '9' && e.KeyChar <= 49 + minus)
 			{
 				e.KeyChar = (char)(e.KeyChar + 16);
 			}
-			else if (e.KeyChar >= 'a' && e.KeyChar <= (ushort)(97 + minus))
+			else if (e.KeyChar >= 'a' && e.KeyChar <= 97 + minus)
 			{
 				e.KeyChar = (char)(e.KeyChar - 32);
 			}
-			else if(e.KeyChar < 'A' || e.KeyChar > (ushort)(65 + minus))
+			else if(e.KeyChar < 'A' || e.KeyChar > 65 + minus)
 			{
 				e.KeyChar = '\0';
 			}

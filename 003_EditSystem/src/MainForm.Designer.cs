@@ -347,7 +347,7 @@ namespace EditSystem
             this.tsmiPracticeNewChoice.Name = "tsmiPracticeNewChoice";
             this.tsmiPracticeNewChoice.Size = new System.Drawing.Size(225, 22);
             this.tsmiPracticeNewChoice.Text = "New Choice(&C)";
-            this.tsmiPracticeNewChoice.Click += new System.EventHandler(this.tsmiPraticeNewChoice_Click);
+            this.tsmiPracticeNewChoice.Click += new System.EventHandler(this.tsmiPracticeNewChoice_Click);
             // 
             // tsmiPracticeNewBlank
             // 

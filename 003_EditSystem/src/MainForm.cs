@@ -106,7 +106,7 @@ namespace EditSystem
             obdabexFileOperation.FileName = filename;
             if (obdabexFileOperation.OpenFile())
             {
-                InitializeOpenPracitce();
+                InitializeOpenPractice();
             }
             else if (obdabexFileOperation.NewFirstFile())
             {
@@ -209,7 +209,7 @@ namespace EditSystem
         /// Counters are restored from the stored PracticeCount and ChoiceCount, and member number 1
         /// is chosen as the one to show.
         /// </summary>
-        private void InitializeOpenPracitce()
+        private void InitializeOpenPractice()
         {
             SetDocument();
             SetDocumentChanged();
@@ -282,9 +282,9 @@ namespace EditSystem
                 // Content rows are ordered by MemberContentID. The first row names the question
                 // table and the second names the option table, so a choice member needs at least
                 // two rows or the indexing below throws.
-                DataRow[] members2 = Practices.PracticeData.Tables["MemberContent"].Select("MemberID = " + intID.ToString(), "MemberContentID");
-                string strQName = members2[0]["MemberContentName"].ToString().Trim();
-                string strOName = members2[1]["MemberContentName"].ToString().Trim();
+                DataRow[] contents = Practices.PracticeData.Tables["MemberContent"].Select("MemberID = " + intID.ToString(), "MemberContentID");
+                string strQName = contents[0]["MemberContentName"].ToString().Trim();
+                string strOName = contents[1]["MemberContentName"].ToString().Trim();
 
                 DataTable questions = Practices.PracticeData.Tables[strQName];
                 DataTable options = Practices.PracticeData.Tables[strOName];
@@ -432,7 +432,7 @@ namespace EditSystem
             GetDocumentChanged();
             if (obdabexFileOperation.Open())
             {
-                InitializeOpenPracitce();
+                InitializeOpenPractice();
             }
         }
 
@@ -632,7 +632,7 @@ namespace EditSystem
             ssMain.Visible = tsmiViewStatus.Checked;
         }
 
-        private void tsmiPraticeNewChoice_Click(object sender, EventArgs e)
+        private void tsmiPracticeNewChoice_Click(object sender, EventArgs e)
         {
             // The counters go up before the table names are built, so the third choice uses
             // "ChoiceQuestion3" and "ChoiceOption3".
@@ -775,10 +775,10 @@ namespace EditSystem
             DataRow dataRow = Practices.PracticeData.Tables["MemberInformation"].Rows.Find(tvAllPractice.SelectedNode.Tag.ToString());
             if (dataRow == null)
                 return;
-            int intIndex = Convert.ToInt16(dataRow["MemberID"]);
+            int intMemberID = Convert.ToInt16(dataRow["MemberID"]);
             // Re-selecting the current member returns before the cancel-edit prompt, so an edit in
             // progress is not interrupted.
-            if (intIndex == this.intCurrentMemberID)//如果点击当前的行，就退出
+            if (intMemberID == this.intCurrentMemberID)//如果点击当前的行，就退出
                 return;
 
             //如果不是，就查询是否更改
@@ -786,7 +786,7 @@ namespace EditSystem
                 return;
 
             //如果是需要更改的问题
-            intCurrentMemberID = intIndex;
+            intCurrentMemberID = intMemberID;
             // Both the ID and the number must be updated, because ShowPracticeInformation matches
             // rows by number while CheckChange looks them up by ID.
             intCurrentMemberNumber = Convert.ToInt16(dataRow["MemberNumber"]);

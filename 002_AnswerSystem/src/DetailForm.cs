@@ -16,14 +16,14 @@ namespace AnswerSystem
             this.dtPractice = practice;
             this.dtAnswer = answer;
             string content = "";
-            int bug = 0;
+            int wrongCount = 0;
             for (int i = 0; i < practice.Rows.Count; i++)
             {//循环遍历每个“随机抽取的题目”
                 bool isTrueAnswer = true;
                 int checkOfNum = 0;//用于记录“用户选作答案的题目个数”，如果为0，则表示没有做题（即没有用户答案）
                 string strTrueAnswer = "";//用于记录“题目的正确答案”（题目设计），例如“AD”，“C”等等
                 string strYourAnswer = "";//记录“用户所作的答案”（用户行为），例如“AD”，“C”等等
-                string strQuestiom = question.Rows.Find(practice.Rows[i]["QuestionID"])["QuestionContent"].ToString();//获得题目内容
+                string strQuestion = question.Rows.Find(practice.Rows[i]["QuestionID"])["QuestionContent"].ToString();//获得题目内容
                 DataRow[] rows = answer.Select("PracticeID = " + practice.Rows[i]["PracticeID"].ToString(), "AnswerID Asc");//按答案ID的顺序（就是选项内容的顺序，人为自定义的）
                 if (rows.Length != 0)
                 {//如果存在该题的备选答案，就查询
@@ -46,16 +46,16 @@ namespace AnswerSystem
                             isTrueAnswer = false;
                         }//举例：如果该选项用户没选至checked=0，标准答案选中了，answer=1，那么该题的isTrueAnswer = false;
 
-                        strQuestiom += "\n    " + ((char)(65 + j)).ToString() + ". ";
-                        strQuestiom += option.Rows.Find(row["OptionID"])["OptionContent"].ToString();
+                        strQuestion += "\n    " + ((char)(65 + j)).ToString() + ". ";
+                        strQuestion += option.Rows.Find(row["OptionID"])["OptionContent"].ToString();
                         j++;
                     }
                     if (checkOfNum > 0 && !isTrueAnswer)
                     {//不正确的答案
-                        bug++;//累加不正确的答案
-                        strQuestiom += "\n    参考答案：" + strTrueAnswer;
-                        strQuestiom += "\n    你的答案：" + strYourAnswer;
-                        content = content + "\n\n    " + bug+". " + strQuestiom;
+                        wrongCount++;//累加不正确的答案
+                        strQuestion += "\n    参考答案：" + strTrueAnswer;
+                        strQuestion += "\n    你的答案：" + strYourAnswer;
+                        content = content + "\n\n    " + wrongCount+". " + strQuestion;
                     }
                 }
             }
@@ -156,10 +156,10 @@ namespace AnswerSystem
                 dialog.FileName = DateTime.Now.ToLongDateString() + " - 错误信息标记.pram";
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string FILENAME = dialog.FileName.Trim();
-                    if (!FILENAME.EndsWith(".pram"))
+                    string fileName = dialog.FileName.Trim();
+                    if (!fileName.EndsWith(".pram"))
                     {
-                        FILENAME += ".pram";
+                        fileName += ".pram";
                     }
                     System.IO.StringWriter dataStream = new System.IO.StringWriter();
                     dtMark.WriteXml(dataStream, XmlWriteMode.WriteSchema);
@@ -170,7 +170,7 @@ namespace AnswerSystem
                     des.IV = "MarkQuestionID";
                     des.Key = "Question";
                     strEncryption = des.Encrypt(xmlContent);
-                    System.IO.File.WriteAllText(FILENAME, strEncryption,Encoding.Unicode);
+                    System.IO.File.WriteAllText(fileName, strEncryption,Encoding.Unicode);
                     dataStream.Close();
                 }
             }

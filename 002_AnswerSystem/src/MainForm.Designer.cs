@@ -43,7 +43,7 @@ namespace AnswerSystem
             this.tssPracticeSelect = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiPracticeStartAnswer = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiPracticeFinishAnswer = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.tssPracticeFinishAnswer = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiPracticeOpenMark = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiPracticeSaveMark = new System.Windows.Forms.ToolStripMenuItem();
             this.tssPracticeSaveMark = new System.Windows.Forms.ToolStripSeparator();
@@ -63,9 +63,9 @@ namespace AnswerSystem
             this.tsmiHelpAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.tsMain = new System.Windows.Forms.ToolStrip();
             this.tsbProperties = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.tssProperties = new System.Windows.Forms.ToolStripSeparator();
             this.tsbFinish = new System.Windows.Forms.ToolStripButton();
-            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.tssFinish = new System.Windows.Forms.ToolStripSeparator();
             this.tsbStart = new System.Windows.Forms.ToolStripButton();
             this.ssMain = new System.Windows.Forms.StatusStrip();
             this.tsslPractice = new System.Windows.Forms.ToolStripStatusLabel();
@@ -86,7 +86,7 @@ namespace AnswerSystem
             this.btnSelectQuestion = new System.Windows.Forms.Button();
             this.btnStatistics = new System.Windows.Forms.Button();
             this.pnlInformation = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblInformation = new System.Windows.Forms.Label();
             this.txtInformation = new System.Windows.Forms.TextBox();
             this.txtMemo = new System.Windows.Forms.TextBox();
             this.lblMemo = new System.Windows.Forms.Label();
@@ -184,7 +184,7 @@ namespace AnswerSystem
             this.tssPracticeSelect,
             this.tsmiPracticeStartAnswer,
             this.tsmiPracticeFinishAnswer,
-            this.toolStripMenuItem1,
+            this.tssPracticeFinishAnswer,
             this.tsmiPracticeOpenMark,
             this.tsmiPracticeSaveMark,
             this.tssPracticeSaveMark,
@@ -228,10 +228,10 @@ namespace AnswerSystem
             this.tsmiPracticeFinishAnswer.Text = "完成答题(&F)";
             this.tsmiPracticeFinishAnswer.Click += new System.EventHandler(this.tsmiPracticeFinishAnswer_Click);
             // 
-            // toolStripMenuItem1
+            // tssPracticeFinishAnswer
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(198, 6);
+            this.tssPracticeFinishAnswer.Name = "tssPracticeFinishAnswer";
+            this.tssPracticeFinishAnswer.Size = new System.Drawing.Size(198, 6);
             // 
             // tsmiPracticeOpenMark
             // 
@@ -371,9 +371,9 @@ namespace AnswerSystem
             this.tsMain.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tsbProperties,
-            this.toolStripSeparator1,
+            this.tssProperties,
             this.tsbFinish,
-            this.toolStripSeparator2,
+            this.tssFinish,
             this.tsbStart});
             this.tsMain.Location = new System.Drawing.Point(0, 24);
             this.tsMain.Name = "tsMain";
@@ -391,10 +391,10 @@ namespace AnswerSystem
             this.tsbProperties.Text = "属性";
             this.tsbProperties.Click += new System.EventHandler(this.tsmiPracticeProperties_Click);
             // 
-            // toolStripSeparator1
+            // tssProperties
             // 
-            this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            this.tssProperties.Name = "tssProperties";
+            this.tssProperties.Size = new System.Drawing.Size(6, 25);
             // 
             // tsbFinish
             // 
@@ -408,11 +408,11 @@ namespace AnswerSystem
             this.tsbFinish.Text = "完成答题";
             this.tsbFinish.Click += new System.EventHandler(this.tsmiPracticeFinishAnswer_Click);
             // 
-            // toolStripSeparator2
+            // tssFinish
             // 
-            this.toolStripSeparator2.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.toolStripSeparator2.Name = "toolStripSeparator2";
-            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+            this.tssFinish.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.tssFinish.Name = "tssFinish";
+            this.tssFinish.Size = new System.Drawing.Size(6, 25);
             // 
             // tsbStart
             // 
@@ -606,7 +606,7 @@ namespace AnswerSystem
             // 
             // pnlInformation
             // 
-            this.pnlInformation.Controls.Add(this.label1);
+            this.pnlInformation.Controls.Add(this.lblInformation);
             this.pnlInformation.Controls.Add(this.txtInformation);
             this.pnlInformation.Controls.Add(this.txtMemo);
             this.pnlInformation.Controls.Add(this.lblMemo);
@@ -620,14 +620,14 @@ namespace AnswerSystem
             this.pnlInformation.Size = new System.Drawing.Size(200, 341);
             this.pnlInformation.TabIndex = 0;
             // 
-            // label1
+            // lblInformation
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(10, 290);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(35, 12);
-            this.label1.TabIndex = 6;
-            this.label1.Text = "信息:";
+            this.lblInformation.AutoSize = true;
+            this.lblInformation.Location = new System.Drawing.Point(10, 290);
+            this.lblInformation.Name = "lblInformation";
+            this.lblInformation.Size = new System.Drawing.Size(35, 12);
+            this.lblInformation.TabIndex = 6;
+            this.lblInformation.Text = "信息:";
             // 
             // txtInformation
             // 
@@ -775,15 +775,15 @@ namespace AnswerSystem
         private System.Windows.Forms.ToolStripButton tsbProperties;
         private System.Windows.Forms.ToolStripButton tsbStart;
         private System.Windows.Forms.ToolStripButton tsbFinish;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripSeparator tssProperties;
+        private System.Windows.Forms.ToolStripSeparator tssFinish;
         private System.Windows.Forms.ToolStripStatusLabel tsslTotal;
         private System.Windows.Forms.ToolStripStatusLabel tsslCurrent;
         private System.Windows.Forms.ToolStripStatusLabel tsslSpeed;
         private System.Windows.Forms.ToolStripProgressBar tsprgSpeed;
         private System.Windows.Forms.ToolStripMenuItem tsmiPracticeStartAnswer;
         private System.Windows.Forms.ToolStripMenuItem tsmiPracticeFinishAnswer;
-        private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator tssPracticeFinishAnswer;
         private System.Windows.Forms.CheckBox chkMark;
         private System.Windows.Forms.ToolStripMenuItem tsmiView;
         private System.Windows.Forms.ToolStripMenuItem tsmiViewTopMost;
@@ -802,7 +802,7 @@ namespace AnswerSystem
         private System.Windows.Forms.ToolStripMenuItem tsmiPracticeSelectQuestion;
         private System.Windows.Forms.ToolStripMenuItem tsmiPracticeShowAnswer;
         private System.Windows.Forms.ToolStripStatusLabel tsslPractice;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblInformation;
         private System.Windows.Forms.ToolStripMenuItem tsmiHelpUse;
     }
 }

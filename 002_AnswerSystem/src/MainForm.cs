@@ -86,16 +86,16 @@ namespace AnswerSystem
             }
         }
 
-        private DataTable _doPactice = new DataTable("DoPractice");
+        private DataTable _doPractice = new DataTable("DoPractice");
         private DataTable DoPractice
         {
             get
             {
-                return _doPactice;
+                return _doPractice;
             }
             set
             {
-                _doPactice = value;
+                _doPractice = value;
             }
         }
 
@@ -112,16 +112,16 @@ namespace AnswerSystem
             }
         }
 
-        private string _currentPacticeID = "";
-        private string CurrentPacticeID
+        private string _currentPracticeID = "";
+        private string CurrentPracticeID
         {
             get
             {
-                return _currentPacticeID;
+                return _currentPracticeID;
             }
             set
             {
-                _currentPacticeID = value;
+                _currentPracticeID = value;
             }
         }
 
@@ -217,9 +217,9 @@ namespace AnswerSystem
 
             TransparencyForm frmTransparency = new TransparencyForm(intCurrentOpacity);//创建窗体实例
 
-            bool IsTopMost = this.TopMost;
+            bool isTopMost = this.TopMost;
 
-            if (IsTopMost)
+            if (isTopMost)
             {
                 this.TopMost = false;
             }
@@ -232,7 +232,7 @@ namespace AnswerSystem
                 frmInstruction.Opacity = this.Opacity;
                 frmAbout.Opacity = this.Opacity;
             }
-            if (IsTopMost)
+            if (isTopMost)
             {
                 this.TopMost = true;
             }
@@ -250,7 +250,7 @@ namespace AnswerSystem
             }
             if (frmPractice.ShowDialog() == DialogResult.OK)
             {
-                CurrentPacticeID = frmPractice.MemberID.ToString();
+                CurrentPracticeID = frmPractice.MemberID.ToString();
                 ShowPracticeInformation();
             }
             if (isTopMost)
@@ -466,9 +466,9 @@ namespace AnswerSystem
             OptionForm frmOption = new OptionForm(obdabexQuestionMode, obdabexOptionMode);//创建窗体实例
             frmOption.Opacity = this.Opacity;
 
-            bool IsTopMost = this.TopMost;
+            bool isTopMost = this.TopMost;
 
-            if (IsTopMost)
+            if (isTopMost)
             {
                 this.TopMost = false;
             }
@@ -478,7 +478,7 @@ namespace AnswerSystem
                 obdabexQuestionMode = frmOption.QuestionMode;
                 obdabexOptionMode = frmOption.OptionMode;
             }
-            if (IsTopMost)
+            if (isTopMost)
             {
                 this.TopMost = true;
             }
@@ -556,18 +556,18 @@ namespace AnswerSystem
 
         private void btnShowAnswer_Click(object sender, EventArgs e)
         {
-            DataRow[] DoAnswerRow = DoAnswer.Select("PracticeID = " + intCurrentNumber.ToString(), "AnswerID Asc");
+            DataRow[] doAnswerRows = DoAnswer.Select("PracticeID = " + intCurrentNumber.ToString(), "AnswerID Asc");
 
-            if (DoAnswerRow.Length == 0)
+            if (doAnswerRows.Length == 0)
             {
                 return;
             }
 
             string tempAnswer = "";
 
-            for (int i = 0; i < DoAnswerRow.Length; i++)
+            for (int i = 0; i < doAnswerRows.Length; i++)
             {
-                if (Convert.ToBoolean(DoAnswerRow[i]["QuestionAnswer"]))
+                if (Convert.ToBoolean(doAnswerRows[i]["QuestionAnswer"]))
                 {
                     tempAnswer += ((char)(65 + i)).ToString();
                 }
@@ -755,7 +755,7 @@ namespace AnswerSystem
                     return;
                 }
 
-                CurrentPacticeID = dr[0]["MemberID"].ToString();
+                CurrentPracticeID = dr[0]["MemberID"].ToString();
                 ShowPracticeInformation();
 
                 this.strFileName = filename;
@@ -772,13 +772,12 @@ namespace AnswerSystem
         private void CheckInformation()
         {
             bool haveVersion = false;
-            string[] Version 
-                = { "Version 1.0" };
+            string[] versions = { "Version 1.0" };
             DataRow dr = PracticeData.Tables["PracticeInformation"].Rows[0];
-            string strversion = dr["PracticeVersion"].ToString().Trim();
-            for (int i = 0; i < Version.Length; i++)
+            string strVersion = dr["PracticeVersion"].ToString().Trim();
+            for (int i = 0; i < versions.Length; i++)
             {
-                if(Version[i] == strversion)
+                if(versions[i] == strVersion)
                 {
                     haveVersion = true;
                     break;
@@ -876,8 +875,8 @@ namespace AnswerSystem
 
         private void ShowPracticeInformation()
         {
-            tsslPractice.Text = "练习: " + CurrentPacticeID.ToString() + "/" + PracticeData.Tables["MemberInformation"].Rows.Count.ToString();
-            DataRow memberInformation = PracticeData.Tables["MemberInformation"].Rows.Find(CurrentPacticeID);
+            tsslPractice.Text = "练习: " + CurrentPracticeID + "/" + PracticeData.Tables["MemberInformation"].Rows.Count.ToString();
+            DataRow memberInformation = PracticeData.Tables["MemberInformation"].Rows.Find(CurrentPracticeID);
             if (memberInformation == null)
             {
                 return;
@@ -989,7 +988,7 @@ namespace AnswerSystem
             DoAnswer.Columns["QuestionAnswer"].AllowDBNull = true;
 
 
-            DoAnswer.Constraints.Add(("FK_" + DoAnswer.TableName) + ("_" + DoPractice.TableName),
+            DoAnswer.Constraints.Add("FK_" + DoAnswer.TableName + "_" + DoPractice.TableName,
                                     DoPractice.Columns["PracticeID"], DoAnswer.Columns["PracticeID"]);
 
         }
@@ -1019,7 +1018,7 @@ namespace AnswerSystem
                 if (markList.Length >= 1)
                 {
                     DataRow newDr = PracticePool.NewRow();
-                    newDr["QuestionID"] = dr["QuestionID"].ToString();
+                    newDr["QuestionID"] = dr["QuestionID"];
                     newDr["QuestionNumber"] = dr["QuestionNumber"];
                     PracticePool.Rows.Add(newDr);
                 }
@@ -1029,8 +1028,8 @@ namespace AnswerSystem
         private void InitializeQuestionIndex()
         {
             Random ran = new Random(DateTime.Now.Millisecond);
-            int srcLenght = PracticePool.Rows.Count;
-            for (int i = 0; i < srcLenght; i++)
+            int srcLength = PracticePool.Rows.Count;
+            for (int i = 0; i < srcLength; i++)
             {
                 int index = 0;
                 switch (obdabexQuestionMode)
@@ -1322,20 +1321,20 @@ namespace AnswerSystem
                     }
                 }
             }
-            DataRow dPracrice = DoPractice.Rows.Find(intCurrentNumber);
+            DataRow dPractice = DoPractice.Rows.Find(intCurrentNumber);
 
-            if (dPracrice == null)
+            if (dPractice == null)
             {
                 return;
             }
 
             if (hasAnswer)
             {
-                dPracrice["PracticeAnswer"] = true;
+                dPractice["PracticeAnswer"] = true;
             }
             else
             {
-                dPracrice["PracticeAnswer"] = false;
+                dPractice["PracticeAnswer"] = false;
             }
 
         }
@@ -1383,10 +1382,10 @@ namespace AnswerSystem
 
         private void ShowAnswerInformation()
         {
-            DataRow[] DoAnswerRow = DoAnswer.Select("PracticeID = " + intCurrentNumber.ToString(), "AnswerID Asc");
+            DataRow[] doAnswerRows = DoAnswer.Select("PracticeID = " + intCurrentNumber.ToString(), "AnswerID Asc");
 
             bool isRight = true;
-            int NoAnswerCount = 0;
+            int noAnswerCount = 0;
             int allCount = 0;
 
             if (obdabexCurrentChoiceType == ChoiceType.Single)
@@ -1396,9 +1395,9 @@ namespace AnswerSystem
                 {
                     if (!arbtnOption[i].Checked)
                     {
-                        NoAnswerCount++;
+                        noAnswerCount++;
                     }
-                    if (arbtnOption[i].Checked != Convert.ToBoolean(DoAnswerRow[i]["QuestionAnswer"]))
+                    if (arbtnOption[i].Checked != Convert.ToBoolean(doAnswerRows[i]["QuestionAnswer"]))
                     {
                         isRight = false;
                     }
@@ -1411,9 +1410,9 @@ namespace AnswerSystem
                 {
                     if (!achkOption[i].Checked)
                     {
-                        NoAnswerCount++;
+                        noAnswerCount++;
                     }
-                    if (achkOption[i].Checked != Convert.ToBoolean(DoAnswerRow[i]["QuestionAnswer"]))
+                    if (achkOption[i].Checked != Convert.ToBoolean(doAnswerRows[i]["QuestionAnswer"]))
                     {
                         isRight = false;
                     }
@@ -1422,7 +1421,7 @@ namespace AnswerSystem
 
             txtInformation.Text = intCurrentNumber.ToString() + ": ";
 
-            if (NoAnswerCount == allCount)
+            if (noAnswerCount == allCount)
             {
                 txtInformation.ForeColor = Color.Black;
                 txtInformation.Text += "未做！";

@@ -188,7 +188,7 @@ namespace EditSystem
             practiceInformation["PracticeVersion"] = installInfo.SoftwareVersion;
             practiceInformation["PracticeDescription"] = obdabexFileOperation.FileTitle;
             practiceInformation["PracticeCount"] = intPracticeCount;
-            practiceInformation["ChoiceCount"] = intPracticeCount;
+            practiceInformation["ChoiceCount"] = intChoiceCount;
             practiceInformation["Creator"] = installInfo.SoftwareUser;
             practiceInformation["CreateDate"] = System.DateTime.Now;
             practiceInformation["UpdateDate"] = System.DateTime.Now;
